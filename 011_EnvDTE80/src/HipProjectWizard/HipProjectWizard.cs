@@ -1,0 +1,52 @@
+using System;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using EnvDTE;
+using EnvDTE80;
+using Microsoft.VisualStudio.TemplateWizard;
+
+
+namespace HipProjectWizard {
+	public class HipProjectWizard : IWizard {
+		EnvDTE.Project vcxproj;
+
+		public virtual void BeforeOpeningFile(ProjectItem projectItem) {
+		}
+
+		public virtual void ProjectFinishedGenerating(Project project) {
+			vcxproj = project;
+		}
+
+		public virtual void ProjectItemFinishedGenerating(ProjectItem projectItem) {
+		}
+
+		public virtual void RunFinished() {
+			AsyncFinish();
+		}
+
+		public virtual void RunStarted(object automationObject, Dictionary<string, string> replacementsDictionary, WizardRunKind runKind, object[] customParams) {
+			var s = (_DTE)automationObject;
+			// Fills $vsversion$ in template text with the running environment's version.
+			replacementsDictionary["$vsversion$"] = s.Version;
+        }
+
+		/// <summary>
+		/// Async void, so RunFinished returns at once and any exception thrown after the delay is
+		/// not seen by the wizard host; a null vcxproj would fail here.
+		/// </summary>
+		private async void AsyncFinish() {
+			await Task.Delay(5000);
+
+			var s = vcxproj.DTE as DTE2;
+			var file = s.Solution.FullName;
+
+			// Closing with true saves first, so the path read above reopens the saved solution.
+			s.Solution.Close(true);
+			s.Solution.Open(file);
+        }
+
+		public virtual bool ShouldAddProjectItem(string filePath) {
+			return true;
+		}
+	}
+}
