@@ -100,6 +100,7 @@ namespace PRIRETIA.ACE.ACE.Graphics.DisplaysManager.Shared
         public void CloneInfo(MappingInfo mappinginfo)
         {
             this.Initialize();
+            this.Manner_ = mappinginfo.Manner_;
             if (mappinginfo.Initialized)
             {
                 int index;

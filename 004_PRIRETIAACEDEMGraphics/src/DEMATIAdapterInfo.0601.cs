@@ -334,7 +334,7 @@ namespace PRIRETIA.ACE.DEM.Graphics
     /// TriggerPowerSourceID names the power source that raised the event; the array holds one entry
     /// per source.
     /// </summary>
-    public struct EventPowerModeEverythingStruct
+    public struct EventPowerModesStruct
     {
         public uint TriggerPowerSourceID;
         public EventPowerModeStruct[] EventPowerMode;
