@@ -13,7 +13,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
     /// the getter, in Remove, in Add and in ToolSwitch.Name. If they differ, the getter will not
     /// find the switch its setter stored.
     /// </summary>
-    public class HipClangCompile : ClangCompile
+    public partial class HipClangCompile : ClangCompile
     {
         /// <summary>
         /// The getter cannot tell an unset property from one set to false, because both return
