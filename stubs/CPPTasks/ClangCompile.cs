@@ -43,12 +43,6 @@ namespace Microsoft.Build.CPPTasks
             set { SetSwitch(new ToolSwitch(ToolSwitchType.StringPathArray) { Name = "ForcedIncludeFiles", SwitchValue = "-include ", StringList = value }); }
         }
 
-        public virtual string AdditionalOptions
-        {
-            get { return GetValue("AdditionalOptions"); }
-            set { SetSwitch(new ToolSwitch(ToolSwitchType.String) { Name = "AdditionalOptions", Value = value }); }
-        }
-
         public virtual string Optimization
         {
             get { return GetValue("Optimization"); }

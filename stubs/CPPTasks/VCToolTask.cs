@@ -4,6 +4,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.IO;
 using System.Resources;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -34,9 +35,25 @@ namespace Microsoft.Build.CPPTasks
         /// <summary>Text written at AlwaysAppend's place in the switch order.</summary>
         protected virtual string AlwaysAppend { get; set; }
 
+        /// <summary>Options written as they are given.</summary>
+        public virtual string AdditionalOptions
+        {
+            get { return IsPropertySet("AdditionalOptions") ? ActiveToolSwitches["AdditionalOptions"].Value : null; }
+            set { ActiveToolSwitches["AdditionalOptions"] = new ToolSwitch(ToolSwitchType.String) { Name = "AdditionalOptions", Value = value }; }
+        }
+
         protected override Encoding ResponseFileEncoding
         {
             get { return new UTF8Encoding(false); }
+        }
+
+        protected static string EnsureTrailingSlash(string directoryName)
+        {
+            if (!string.IsNullOrEmpty(directoryName) && !directoryName.EndsWith("/") && !directoryName.EndsWith("\\"))
+            {
+                directoryName += Path.DirectorySeparatorChar;
+            }
+            return directoryName;
         }
 
         protected bool IsPropertySet(string propertyName)
@@ -182,6 +199,14 @@ namespace Microsoft.Build.CPPTasks
                         break;
                     }
                     goto default;
+                case ToolSwitchType.Directory:
+                case ToolSwitchType.File:
+                    // A path with no switch of its own is the task's to use, not the tool's.
+                    if (switchText.Length > 0)
+                    {
+                        builder.AppendSwitchIfNotNull(switchText, active.Value);
+                    }
+                    break;
                 default:
                     if (active.MultipleValues || switchText.Length == 0)
                     {

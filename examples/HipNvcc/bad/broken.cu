@@ -1,0 +1,1 @@
+__global__ void broken(float* y) { y[0] = undefined_value; }
