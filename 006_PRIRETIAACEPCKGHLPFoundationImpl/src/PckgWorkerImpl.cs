@@ -3,6 +3,7 @@ using PRIRETIA.ACE.LOG.Foundation.Private;
 using System;
 using System.ComponentModel;
 using System.IO;
+using System.IO.Compression;
 using System.Windows;
 using System.Windows.Interop;
 using PRIRETIA.ACE.PCKGHLP.Foundation.Private;
@@ -39,6 +40,7 @@ namespace PRIRETIA.ACE.PCKGHLP.Foundation.Implementation
             try
             {
                 XOREncription(source, tempFile);
+                ZipFile.ExtractToDirectory(tempFile, target);
             }
             finally
             {
@@ -66,6 +68,7 @@ namespace PRIRETIA.ACE.PCKGHLP.Foundation.Implementation
 
             try
             {
+                ZipFile.CreateFromDirectory(source, temp);
                 XOREncription(temp, target);
             }
             finally
