@@ -55,7 +55,7 @@ public class HelpPackagesTests : IDisposable
     }
 
     [Fact]
-    public void PreparesTheLanguageAndEnglishAndLogsAMissingPackage()
+    public void PreparesTheLanguageAndEnglishAndLogsAMissingOrBrokenPackage()
     {
         Package("en-US", Path.Combine(BesideProgram, "en-US"), "index");
         var location = Path.GetDirectoryName(Package("de-DE", Path.Combine(Work, "packages"), "index", "power"));
@@ -68,6 +68,11 @@ public class HelpPackagesTests : IDisposable
             PckgWorker.PrepareHelpFiles("fr-FR", false, null, location, "");
             Assert.False(Directory.Exists(Path.Combine(Installed, "fr-FR")));
             Assert.Contains(log.Lines, l => l.Contains("Failed to prepare help files. File " + Path.Combine(location, "helpfr-FR.enc") + " does not exist."));
+
+            File.WriteAllText(Path.Combine(location, "helpit-IT.enc"), "not a package");
+            PckgWorker.PrepareHelpFiles("it-IT", false, null, location, "");
+            Assert.False(Directory.Exists(Path.Combine(Installed, "it-IT")));
+            Assert.Contains(log.Lines, l => l.Contains("InvalidDataException"));
         }
     }
 
