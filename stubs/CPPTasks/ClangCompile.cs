@@ -98,19 +98,9 @@ namespace Microsoft.Build.CPPTasks
 
         public virtual string CLanguageStandard { get { return GetValue("CLanguageStandard"); } set { SetValue("CLanguageStandard", value); } }
 
-        private string GetValue(string name)
-        {
-            return IsPropertySet(name) ? ActiveToolSwitches[name].Value : null;
-        }
-
         private string[] GetStringList(string name)
         {
             return IsPropertySet(name) ? ActiveToolSwitches[name].StringList : null;
-        }
-
-        private void SetValue(string name, string value)
-        {
-            ActiveToolSwitches[name] = new ToolSwitch(ToolSwitchType.String) { Name = name, Value = value };
         }
 
         private void SetSwitch(ToolSwitch switchToAdd)

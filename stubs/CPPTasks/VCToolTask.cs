@@ -38,8 +38,8 @@ namespace Microsoft.Build.CPPTasks
         /// <summary>Options written as they are given.</summary>
         public virtual string AdditionalOptions
         {
-            get { return IsPropertySet("AdditionalOptions") ? ActiveToolSwitches["AdditionalOptions"].Value : null; }
-            set { ActiveToolSwitches["AdditionalOptions"] = new ToolSwitch(ToolSwitchType.String) { Name = "AdditionalOptions", Value = value }; }
+            get { return GetValue("AdditionalOptions"); }
+            set { SetValue("AdditionalOptions", value); }
         }
 
         protected override Encoding ResponseFileEncoding
@@ -54,6 +54,17 @@ namespace Microsoft.Build.CPPTasks
                 directoryName += Path.DirectorySeparatorChar;
             }
             return directoryName;
+        }
+
+        private protected string GetValue(string name)
+        {
+            return IsPropertySet(name) ? ActiveToolSwitches[name].Value : null;
+        }
+
+        /// <summary>Keeps a value that writes no switch of its own: options as they are given.</summary>
+        private protected void SetValue(string name, string value)
+        {
+            ActiveToolSwitches[name] = new ToolSwitch(ToolSwitchType.String) { Name = name, Value = value };
         }
 
         protected bool IsPropertySet(string propertyName)
