@@ -42,7 +42,9 @@ public class HelpPackagesTests : IDisposable
     [Fact]
     public void APackageOfPagesOpensAgainIntoAFolder()
     {
-        var package = Package("en-US", Path.Combine(Work, "packages"), "index", "display");
+        Package("en-US", Path.Combine(Work, "packages"), "index", "display", "power", "settings");
+        Directory.Delete(Path.Combine(Work, "pages-en-US"), true);
+        var package = Package("en-US", Path.Combine(Work, "packages"), "index", "display"); // made again over the larger one
         var bytes = File.ReadAllBytes(package);
         Assert.NotEqual((byte)'P', bytes[0]); // XORed, not a plain archive
         Assert.False(File.Exists(Path.Combine(Work, "packages", "temp.$$$")));

@@ -48,16 +48,17 @@ public class HipNvccCompileTests
     [Fact]
     public void CompilesCudaSourcesLoggingTheInvocationAndFailsOnAnError()
     {
-        var dir = Path.Combine(Path.GetTempPath(), "hipnvcc-" + Path.GetRandomFileName());
+        var dir = Path.Combine(Path.GetTempPath(), "hipnvcc " + Path.GetRandomFileName());
         Directory.CreateDirectory(dir);
-        File.WriteAllText(Path.Combine(dir, "good.cu"), "__global__ void k(float* y) { y[threadIdx.x] = VALUE; }\n");
+        File.WriteAllText(Path.Combine(dir, "value.h"), "#define VALUE 2.0f\n");
+        File.WriteAllText(Path.Combine(dir, "good.cu"), "#include <value.h>\n__global__ void k(float* y) { y[threadIdx.x] = VALUE; }\n");
         File.WriteAllText(Path.Combine(dir, "bad.cu"), "__global__ void k(float* y) { y[0] = undefined_value; }\n");
 
         Task Compile(string name) => new Task
         {
             Sources = new[] { new TaskItem(Path.Combine(dir, name + ".cu")) },
             CompileAs = "CompileAsCpp",
-            PreprocessorDefinitions = new[] { "VALUE=2.0f" },
+            AdditionalIncludeDirectories = new[] { dir },
             Verbose = true,
             NvccAdditionalOptions = new[] { "-c", "-odir", dir },
             ToolPath = StandInFolder,
@@ -67,7 +68,7 @@ public class HipNvccCompileTests
         var good = Compile("good");
         Assert.True(good.Execute(), string.Join("\n", good.Engine.Errors));
         Assert.True(new FileInfo(Path.Combine(dir, "good.o")).Length > 0);
-        Assert.Contains("\"" + Path.Combine(StandInFolder, "nvcc") + "\"  -x cu -v -c -odir " + dir + " -D VALUE=2.0f " + Path.Combine(dir, "good.cu"), good.Engine.Messages);
+        Assert.Contains("\"" + Path.Combine(StandInFolder, "nvcc") + "\"  -x cu -v -c -odir \"" + dir + "\" -I \"" + dir + "\" \"" + Path.Combine(dir, "good.cu") + "\"", good.Engine.Messages);
 
         var bad = Compile("bad");
         Assert.False(bad.Execute());

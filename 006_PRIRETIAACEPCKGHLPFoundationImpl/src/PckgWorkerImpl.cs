@@ -248,6 +248,10 @@ namespace PRIRETIA.ACE.PCKGHLP.Foundation.Implementation
                 progressDlg.Topmost = true; // Put the new dialog in front of the parent appliction
             }
             progressDlg.ShowDialog();
+            if (null != progressDlg.ExceptionThrown)
+            {
+                throw progressDlg.ExceptionThrown;
+            }
         }
 
         //
@@ -257,7 +261,7 @@ namespace PRIRETIA.ACE.PCKGHLP.Foundation.Implementation
         {
             using (FileStream sourceStream = new FileStream(sourceFile, FileMode.Open, FileAccess.Read))
             {
-                using (FileStream targetStream = new FileStream(targetFile, FileMode.OpenOrCreate, FileAccess.Write))
+                using (FileStream targetStream = new FileStream(targetFile, FileMode.Create, FileAccess.Write))
                 {
                     byte[] key = XorKey;
                     int keyLength = key.Length;

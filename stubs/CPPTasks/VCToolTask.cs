@@ -198,14 +198,7 @@ namespace Microsoft.Build.CPPTasks
                     {
                         foreach (var value in active.StringList)
                         {
-                            if (active.Type == ToolSwitchType.StringPathArray)
-                            {
-                                builder.AppendSwitchIfNotNull(switchText, value);
-                            }
-                            else
-                            {
-                                builder.AppendSwitchUnquotedIfNotNull(switchText, value);
-                            }
+                            builder.AppendSwitchIfNotNull(switchText, value);
                         }
                         break;
                     }
