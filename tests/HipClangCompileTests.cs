@@ -23,6 +23,7 @@ public class HipClangCompileTests
             Sources = new[] { new TaskItem("a.hip"), new TaskItem("dir with space/b.hip") },
             ObjectFileName = "obj/",
             FiniteLoops = false,
+            DisableExitTimeDestructorsRegistration = true,
             ExperimentalCppClassABI = true,
             OffloadArch = new[] { "gfx900", "gfx1030" },
             PreprocessorDefinitions = new[] { "A=1", "B" },
@@ -31,7 +32,7 @@ public class HipClangCompileTests
             InlineFunctionExpansion = "AnySuitable",
             ClangAdditionalOptions = new[] { "--rocm-path=/opt/rocm" },
         };
-        Assert.Equal("-x hip -c -fno-finite-loops -fexperimental-relative-c++-abi-vtables -Iinc -finline-functions --offload-arch=gfx900 --offload-arch=gfx1030 -DA=1 -DB --rocm-path=/opt/rocm -o obj/ a.hip \"dir with space/b.hip\"", task.CommandLine);
+        Assert.Equal("-x hip -c -fno-finite-loops -fno-c++-static-destructors -fexperimental-relative-c++-abi-vtables -Iinc -finline-functions --offload-arch=gfx900 --offload-arch=gfx1030 -DA=1 -DB --rocm-path=/opt/rocm -o obj/ a.hip \"dir with space/b.hip\"", task.CommandLine);
         Assert.Empty(task.Engine.Errors);
     }
 

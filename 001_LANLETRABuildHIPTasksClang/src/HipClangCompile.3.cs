@@ -806,11 +806,10 @@ namespace LANLETRA.Build.HIPTasks.Clang
                 DisableExitTimeDestructorsRegistration.Name = "DisableExitTimeDestructorsRegistration";
                 DisableExitTimeDestructorsRegistration.DisplayName = "Disables Registration Of Exit-time Destructors";
                 DisableExitTimeDestructorsRegistration.Description = "Disables registration of exit-time destructors of static or thread storage duration variables. Also adds [[clang::no_destroy]] and [[clang::always_destroy]] attributes to control static destructor registration: for disabling dtors in -fc++-static-destructors mode, and enabling dtors in -fno-c++-static-destructors mode, respectively.  (-fc++-static-destructors, -fno-c++-static-destructors)";
-                // A value of true emits "-fc++-static-destructors" and false emits
-                // "-fno-c++-static-destructors". The switch follows the boolean directly, exactly
-                // as written in these two lines.
-                DisableExitTimeDestructorsRegistration.SwitchValue = "-fc++-static-destructors";
-                DisableExitTimeDestructorsRegistration.ReverseSwitchValue = "-fno-c++-static-destructors";
+                // A value of true emits "-fno-c++-static-destructors" and false emits
+                // "-fc++-static-destructors".
+                DisableExitTimeDestructorsRegistration.SwitchValue = "-fno-c++-static-destructors";
+                DisableExitTimeDestructorsRegistration.ReverseSwitchValue = "-fc++-static-destructors";
                 DisableExitTimeDestructorsRegistration.BooleanValue = value;
                 DisableExitTimeDestructorsRegistration.ArgumentRelationList = new System.Collections.ArrayList();
                 base.ActiveToolSwitches.Add("DisableExitTimeDestructorsRegistration", DisableExitTimeDestructorsRegistration);

@@ -21,10 +21,9 @@ namespace PRIRETIA.ACE.DEM.Graphics
 
       public uint NumberOfPowerStates;
       /// <summary>
-      /// ByValArray with no SizeConst does not give a fixed length; the comment next to it names 16
-      /// states. NumberOfPowerStates tells how many entries are valid.
+      /// A fixed block of 16 states; NumberOfPowerStates tells how many entries are valid.
       /// </summary>
-      [MarshalAs (UnmanagedType.ByValArray)]
+      [MarshalAs (UnmanagedType.ByValArray, SizeConst = 16)]
       public OverdrivePowerState[] PowerState; //MAX_NUM_POWERSTATES 16
 
       public uint Flags;
@@ -33,10 +32,7 @@ namespace PRIRETIA.ACE.DEM.Graphics
 
       public uint OverdriveInterruptBitmap;
 
-      /// <summary>
-      /// The same applies here: the size named in the comment, 56, is not in the attribute.
-      /// </summary>
-      [MarshalAs (UnmanagedType.ByValArray)]
+      [MarshalAs (UnmanagedType.ByValArray, SizeConst = 56)]
       public uint[] Reserved; //OVERDRIVE_RESERVED_FIELDS 56
    }
 
