@@ -14,6 +14,15 @@ public class HipNvccCompileTests
         public Task() { BuildEngine = Engine; }
 
         public string CommandLine => GenerateResponseFileCommands();
+
+        /// <summary>The text of the response file that nvcc was handed.</summary>
+        public string ResponseFile;
+
+        protected override string GetResponseFileSwitch(string responseFilePath)
+        {
+            ResponseFile = File.ReadAllText(responseFilePath);
+            return base.GetResponseFileSwitch(responseFilePath);
+        }
     }
 
     /// <summary>The nvcc stand-in in stubs/Nvcc, beside the tests' build output.</summary>
@@ -68,7 +77,9 @@ public class HipNvccCompileTests
         var good = Compile("good");
         Assert.True(good.Execute(), string.Join("\n", good.Engine.Errors));
         Assert.True(new FileInfo(Path.Combine(dir, "good.o")).Length > 0);
-        Assert.Contains("\"" + Path.Combine(StandInFolder, "nvcc") + "\"  -x cu -v -c -odir \"" + dir + "\" -I \"" + dir + "\" \"" + Path.Combine(dir, "good.cu") + "\"", good.Engine.Messages);
+        var switches = "-x cu -v -c -odir \"" + dir + "\" -I \"" + dir + "\" \"" + Path.Combine(dir, "good.cu") + "\"";
+        Assert.Contains("\"" + Path.Combine(StandInFolder, "nvcc") + "\"  " + switches, good.Engine.Messages);
+        Assert.Equal(switches, good.ResponseFile);
 
         var bad = Compile("bad");
         Assert.False(bad.Execute());

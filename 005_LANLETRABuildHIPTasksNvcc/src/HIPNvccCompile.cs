@@ -2971,7 +2971,7 @@ namespace LANLETRA.Build.HIPTasks.Nvcc
             
             // The exit code from the base run is returned unchanged; the logging above has no
             // effect on it.
-            return base.ExecuteTool(pathToTool, commandLineCommands, responseFileCommands);
+            return base.ExecuteTool(pathToTool, responseFileCommands, commandLineCommands);
         }
 
         /// <summary>
