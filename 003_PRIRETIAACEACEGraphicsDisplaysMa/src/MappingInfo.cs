@@ -139,13 +139,8 @@ namespace PRIRETIA.ACE.ACE.Graphics.DisplaysManager.Shared
 
         public bool Equals(MappingInfo mappinginfo, bool offConnectedChecked)
         {
-            // An uninitialized argument never equals anything, not even another uninitialized
-            // value.
-            if (!mappinginfo.Initialized)
-            {
-                return false;
-            }
-
+            // An uninitialized argument reads as an empty mapping, as its getters would make it.
+            mappinginfo.Initialize();
             this.Initialize();
 
             int index;
@@ -270,8 +265,7 @@ namespace PRIRETIA.ACE.ACE.Graphics.DisplaysManager.Shared
             {
                 var allLinkProfileFeatures = ProfileParser.Parse(ProfileParser.SemiColon, s);
                 WriteLog("start");
-                // Only strings with at most three fields are read; more fields return true with an
-                // empty result.
+                // Only strings with at most three fields are read; more fields return false.
                 if (FeaturesCount >= allLinkProfileFeatures.Count)
                 {
                     WriteLog("1");
@@ -335,9 +329,9 @@ namespace PRIRETIA.ACE.ACE.Graphics.DisplaysManager.Shared
                             }
                         }
                     }
-                }
 
-                return true;
+                    return true;
+                }
             }
                 //parse error
             catch

@@ -194,8 +194,7 @@ namespace PRIRETIA.ACE.ACE.Graphics.DisplaysManager.Shared
         //***********************************************************
         public static bool TryParse(string s, out ModeInfo result)
         {
-            // Returns true with a zeroed result when the field count is not FeaturesCount, so
-            // callers cannot tell a count mismatch from a zero mode.
+            // Returns false when the field count is not FeaturesCount.
             result = new ModeInfo();
 
             try
@@ -216,8 +215,8 @@ namespace PRIRETIA.ACE.ACE.Graphics.DisplaysManager.Shared
                     result.Orientation = (Angle) tempColorDepth;
                     result.XPos = WriteProfileDataProperty(6, modeProperties);
                     result.YPos = WriteProfileDataProperty(7, modeProperties);
+                    return true;
                 }
-                return true;
             }
                 //parse error
             catch

@@ -19,9 +19,10 @@ namespace PRIRETIA.ACE.ACE.Graphics.DisplaysManager.Shared
         public static readonly string Comma = ",";
 
         /// <summary>
-        /// Shared static buffer rewritten by every Parse call, so concurrent parses from different
-        /// threads can overwrite each other's results.
+        /// Buffer rewritten by every Parse call; each thread has its own, so concurrent parses
+        /// do not overwrite each other's results.
         /// </summary>
+        [ThreadStatic]
         private static string[] MultiProperties;
 
         //***********************************************************
