@@ -219,8 +219,11 @@ namespace PRIRETIA.ACE.ResourceManagement.Foundation.Implementation
             if (CommonResources_.PictureDictionary != null && CommonResources_.PictureDictionary.TryGetValue(name, out pictureInfo))
             {
                 // Cloned so callers can dispose or change the image without touching the shared
-                // picture box, which serves every later request.
-                image = pictureInfo.pictureBox.Image.Clone() as Image;
+                // picture box, which serves every later request. One thread clones it at a time.
+                lock (_SynchObj)
+                {
+                    image = pictureInfo.pictureBox.Image.Clone() as Image;
+                }
             }
             return image;
         }
@@ -240,6 +243,10 @@ namespace PRIRETIA.ACE.ResourceManagement.Foundation.Implementation
                 // both paths switch to the placeholder image.
                 var imageTestStream = System.Windows.Application.GetResourceStream(uri);
                 loadNoImageUri = (imageTestStream == null); // make sure not referencing a null stream
+                if (!loadNoImageUri)
+                {
+                    imageTestStream.Stream.Dispose();
+                }
             }
             catch (Exception ex)
             {
@@ -434,7 +441,7 @@ namespace PRIRETIA.ACE.ResourceManagement.Foundation.Implementation
                         formatter.Binder = new CultureDictionaryBinder();
                         using
                         (
-                            Stream stream = new FileStream(filename, FileMode.Open, FileAccess.Read, FileShare.None)
+                            Stream stream = new FileStream(filename, FileMode.Open, FileAccess.Read, FileShare.Read)
                         )
                         {
                             // A root of another type gives null here, yet the culture name is
@@ -499,6 +506,7 @@ namespace PRIRETIA.ACE.ResourceManagement.Foundation.Implementation
                         // The stored path is returned unchecked, and LoadCultureDictionary tests
                         // that the file exists. Null when the key or a string value is missing.
                         texResource_Path = language.GetValue(Location_Name) as string; // "Location"
+                        language.Close();
                     }
                 }
 

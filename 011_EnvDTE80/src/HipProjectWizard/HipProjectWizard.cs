@@ -31,18 +31,24 @@ namespace HipProjectWizard {
         }
 
 		/// <summary>
-		/// Async void, so RunFinished returns at once and any exception thrown after the delay is
-		/// not seen by the wizard host; a null vcxproj would fail here.
+		/// Async void, so RunFinished returns at once; an exception thrown after the delay would
+		/// reach the host's context, so it is caught here.
 		/// </summary>
 		private async void AsyncFinish() {
 			await Task.Delay(5000);
 
-			var s = vcxproj.DTE as DTE2;
-			var file = s.Solution.FullName;
+			try {
+				var s = vcxproj.DTE as DTE2;
+				var file = s.Solution.FullName;
 
-			// Closing with true saves first, so the path read above reopens the saved solution.
-			s.Solution.Close(true);
-			s.Solution.Open(file);
+				// Closing with true saves first, so the path read above reopens the saved solution.
+				s.Solution.Close(true);
+				s.Solution.Open(file);
+			}
+			catch (Exception) {
+				// No project was generated, or the solution was closed or switched meanwhile:
+				// there is nothing to reopen.
+			}
         }
 
 		public virtual bool ShouldAddProjectItem(string filePath) {
