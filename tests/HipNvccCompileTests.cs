@@ -67,6 +67,8 @@ public class HipNvccCompileTests
         {
             Sources = new[] { new TaskItem(Path.Combine(dir, name + ".cu")) },
             CompileAs = "CompileAsCpp",
+            GpuArchitecture = "80",
+            GenerateCode = new[] { "compute_80,sm_80" },
             AdditionalIncludeDirectories = new[] { dir },
             Verbose = true,
             NvccAdditionalOptions = new[] { "-c", "-odir", dir },
@@ -77,7 +79,7 @@ public class HipNvccCompileTests
         var good = Compile("good");
         Assert.True(good.Execute(), string.Join("\n", good.Engine.Errors));
         Assert.True(new FileInfo(Path.Combine(dir, "good.o")).Length > 0);
-        var switches = "-x cu -v -c -odir \"" + dir + "\" -I \"" + dir + "\" \"" + Path.Combine(dir, "good.cu") + "\"";
+        var switches = "-x cu -v -arch=compute_80 -gencode=\"arch=compute_80,code=\\\"sm_80,compute_80\\\"\" -c -odir \"" + dir + "\" -I \"" + dir + "\" \"" + Path.Combine(dir, "good.cu") + "\"";
         Assert.Contains("\"" + Path.Combine(StandInFolder, "nvcc") + "\"  " + switches, good.Engine.Messages);
         Assert.Equal(switches, good.ResponseFile);
 
