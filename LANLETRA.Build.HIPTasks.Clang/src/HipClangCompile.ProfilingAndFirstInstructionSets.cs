@@ -27,7 +27,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
                 // The && short-circuits, so the dictionary is only indexed after IsPropertySet
                 // reports the name as set. An unset property therefore reads as false without
                 // touching ActiveToolSwitches.
-                return IsPropertySet("PseudoProbesForSampleProfiling") && (bool)ActiveToolSwitches["PseudoProbesForSampleProfiling"].BooleanValue;
+                return IsPropertySet("PseudoProbesForSampleProfiling") && ActiveToolSwitches["PseudoProbesForSampleProfiling"].BooleanValue;
             }
             set
             {
@@ -63,7 +63,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
         {
             get
             {
-                return IsPropertySet("RetainCommentsFromSystemHeaders") && (bool)ActiveToolSwitches["RetainCommentsFromSystemHeaders"].BooleanValue;
+                return IsPropertySet("RetainCommentsFromSystemHeaders") && ActiveToolSwitches["RetainCommentsFromSystemHeaders"].BooleanValue;
             }
             set
             {
@@ -90,7 +90,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
         {
             get
             {
-                return IsPropertySet("RewriteImports") && (bool)ActiveToolSwitches["RewriteImports"].BooleanValue;
+                return IsPropertySet("RewriteImports") && ActiveToolSwitches["RewriteImports"].BooleanValue;
             }
             set
             {
@@ -116,7 +116,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
         {
             get
             {
-                return IsPropertySet("RewriteIncludes") && (bool)ActiveToolSwitches["RewriteIncludes"].BooleanValue;
+                return IsPropertySet("RewriteIncludes") && ActiveToolSwitches["RewriteIncludes"].BooleanValue;
             }
             set
             {
@@ -141,7 +141,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
         {
             get
             {
-                return IsPropertySet("SuperwordLevelParallelismVectorization") && (bool)ActiveToolSwitches["SuperwordLevelParallelismVectorization"].BooleanValue;
+                return IsPropertySet("SuperwordLevelParallelismVectorization") && ActiveToolSwitches["SuperwordLevelParallelismVectorization"].BooleanValue;
             }
             set
             {
@@ -167,7 +167,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
         {
             get
             {
-                return IsPropertySet("CoverageMapping") && (bool)ActiveToolSwitches["CoverageMapping"].BooleanValue;
+                return IsPropertySet("CoverageMapping") && ActiveToolSwitches["CoverageMapping"].BooleanValue;
             }
             set
             {
@@ -192,7 +192,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
         {
             get
             {
-                return IsPropertySet("GenerateInstrumentedCode") && (bool)ActiveToolSwitches["GenerateInstrumentedCode"].BooleanValue;
+                return IsPropertySet("GenerateInstrumentedCode") && ActiveToolSwitches["GenerateInstrumentedCode"].BooleanValue;
             }
             set
             {
@@ -218,7 +218,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
         {
             get
             {
-                return IsPropertySet("SignedChar") && (bool)ActiveToolSwitches["SignedChar"].BooleanValue;
+                return IsPropertySet("SignedChar") && ActiveToolSwitches["SignedChar"].BooleanValue;
             }
             set
             {
@@ -244,7 +244,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
         {
             get
             {
-                return IsPropertySet("UseSjLjExceptions") && (bool)ActiveToolSwitches["UseSjLjExceptions"].BooleanValue;
+                return IsPropertySet("UseSjLjExceptions") && ActiveToolSwitches["UseSjLjExceptions"].BooleanValue;
             }
             set
             {
@@ -270,7 +270,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
         {
             get
             {
-                return IsPropertySet("UseSehExceptions") && (bool)ActiveToolSwitches["UseSehExceptions"].BooleanValue;
+                return IsPropertySet("UseSehExceptions") && ActiveToolSwitches["UseSehExceptions"].BooleanValue;
             }
             set
             {
@@ -481,7 +481,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
         {
             get
             {
-                return IsPropertySet("SignedBitfields") && (bool)ActiveToolSwitches["SignedBitfields"].BooleanValue;
+                return IsPropertySet("SignedBitfields") && ActiveToolSwitches["SignedBitfields"].BooleanValue;
             }
             set
             {
@@ -542,7 +542,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
         {
             get
             {
-                return IsPropertySet("YAMLOptimizationRecordFile") && (bool)ActiveToolSwitches["YAMLOptimizationRecordFile"].BooleanValue;
+                return IsPropertySet("YAMLOptimizationRecordFile") && ActiveToolSwitches["YAMLOptimizationRecordFile"].BooleanValue;
             }
             set
             {
@@ -568,7 +568,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
         {
             get
             {
-                return IsPropertySet("SemanticInterposition") && (bool)ActiveToolSwitches["SemanticInterposition"].BooleanValue;
+                return IsPropertySet("SemanticInterposition") && ActiveToolSwitches["SemanticInterposition"].BooleanValue;
             }
             set
             {
@@ -594,7 +594,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
         {
             get
             {
-                return IsPropertySet("ThreeDNow") && (bool)ActiveToolSwitches["ThreeDNow"].BooleanValue;
+                return IsPropertySet("ThreeDNow") && ActiveToolSwitches["ThreeDNow"].BooleanValue;
             }
             set
             {
@@ -619,7 +619,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
         {
             get
             {
-                return IsPropertySet("ThreeDNowa") && (bool)ActiveToolSwitches["ThreeDNowa"].BooleanValue;
+                return IsPropertySet("ThreeDNowa") && ActiveToolSwitches["ThreeDNowa"].BooleanValue;
             }
             set
             {
@@ -645,7 +645,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
         {
             get
             {
-                return IsPropertySet("Adx") && (bool)ActiveToolSwitches["Adx"].BooleanValue;
+                return IsPropertySet("Adx") && ActiveToolSwitches["Adx"].BooleanValue;
             }
             set
             {
@@ -670,7 +670,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
         {
             get
             {
-                return IsPropertySet("Aes") && (bool)ActiveToolSwitches["Aes"].BooleanValue;
+                return IsPropertySet("Aes") && ActiveToolSwitches["Aes"].BooleanValue;
             }
             set
             {
@@ -696,7 +696,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
         {
             get
             {
-                return IsPropertySet("AmxAvx512") && (bool)ActiveToolSwitches["AmxAvx512"].BooleanValue;
+                return IsPropertySet("AmxAvx512") && ActiveToolSwitches["AmxAvx512"].BooleanValue;
             }
             set
             {
@@ -721,7 +721,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
         {
             get
             {
-                return IsPropertySet("AmxBf16") && (bool)ActiveToolSwitches["AmxBf16"].BooleanValue;
+                return IsPropertySet("AmxBf16") && ActiveToolSwitches["AmxBf16"].BooleanValue;
             }
             set
             {
@@ -746,7 +746,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
         {
             get
             {
-                return IsPropertySet("AmxComplex") && (bool)ActiveToolSwitches["AmxComplex"].BooleanValue;
+                return IsPropertySet("AmxComplex") && ActiveToolSwitches["AmxComplex"].BooleanValue;
             }
             set
             {
@@ -772,7 +772,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
         {
             get
             {
-                return IsPropertySet("AmxFp16") && (bool)ActiveToolSwitches["AmxFp16"].BooleanValue;
+                return IsPropertySet("AmxFp16") && ActiveToolSwitches["AmxFp16"].BooleanValue;
             }
             set
             {
@@ -797,7 +797,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
         {
             get
             {
-                return IsPropertySet("AmxFp8") && (bool)ActiveToolSwitches["AmxFp8"].BooleanValue;
+                return IsPropertySet("AmxFp8") && ActiveToolSwitches["AmxFp8"].BooleanValue;
             }
             set
             {
@@ -822,7 +822,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
         {
             get
             {
-                return IsPropertySet("AmxInt8") && (bool)ActiveToolSwitches["AmxInt8"].BooleanValue;
+                return IsPropertySet("AmxInt8") && ActiveToolSwitches["AmxInt8"].BooleanValue;
             }
             set
             {
@@ -847,7 +847,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
         {
             get
             {
-                return IsPropertySet("AmxMovrs") && (bool)ActiveToolSwitches["AmxMovrs"].BooleanValue;
+                return IsPropertySet("AmxMovrs") && ActiveToolSwitches["AmxMovrs"].BooleanValue;
             }
             set
             {
@@ -873,7 +873,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
         {
             get
             {
-                return IsPropertySet("AmxTf32") && (bool)ActiveToolSwitches["AmxTf32"].BooleanValue;
+                return IsPropertySet("AmxTf32") && ActiveToolSwitches["AmxTf32"].BooleanValue;
             }
             set
             {

@@ -32,7 +32,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
                 // A Boolean ToolSwitch carries both spellings of the flag: SwitchValue is emitted
                 // when BooleanValue is true and ReverseSwitchValue when it is false, so assigning
                 // false writes -mno-sha rather than leaving the flag out.
-                var switch0 = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
+                var toolSwitch = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
                 {
                     Name = "SecureHashAlgorithm",
                     DisplayName = @"Secure Hash Algorithm",
@@ -45,11 +45,11 @@ namespace LANLETRA.Build.HIPTasks.Clang
                 // The dictionary key must match the Name given to the switch and the string passed
                 // to IsPropertySet in the getter; if any of the three differ, the getter keeps
                 // returning false after a set.
-                ActiveToolSwitches.Add("SecureHashAlgorithm", switch0);
+                ActiveToolSwitches.Add("SecureHashAlgorithm", toolSwitch);
                 // Registering the switch here, in addition to storing it in ActiveToolSwitches,
                 // lets the base task pick it up when it builds the command line; a switch only
                 // added to the dictionary would not reach it through this call.
-                AddActiveSwitchToolValue(switch0);
+                AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -72,7 +72,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
                 ActiveToolSwitches.Remove("ShadowStackBuiltinFunctions");
                 // True emits -mshstk and false emits -mno-shstk; a switch that was never set emits
                 // neither.
-                var switch0 = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
+                var toolSwitch = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
                 {
                     Name = "ShadowStackBuiltinFunctions",
                     DisplayName = @"Shadow Stack Built-in Functions",
@@ -82,8 +82,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     BooleanValue = value,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                ActiveToolSwitches.Add("ShadowStackBuiltinFunctions", switch0);
-                AddActiveSwitchToolValue(switch0);
+                ActiveToolSwitches.Add("ShadowStackBuiltinFunctions", toolSwitch);
+                AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -104,7 +104,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
                 // Without this removal a second assignment would hit a duplicate key in
                 // ActiveToolSwitches.Add.
                 ActiveToolSwitches.Remove("Sha512");
-                var switch0 = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
+                var toolSwitch = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
                 {
                     Name = "Sha512",
                     DisplayName = @"SHA 512",
@@ -114,8 +114,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     BooleanValue = value,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                ActiveToolSwitches.Add("Sha512", switch0);
-                AddActiveSwitchToolValue(switch0);
+                ActiveToolSwitches.Add("Sha512", toolSwitch);
+                AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -136,7 +136,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
                 // The pattern is remove, build a fresh ToolSwitch with the new value, then add and
                 // register it, so the stored switch always reflects the most recent assignment.
                 ActiveToolSwitches.Remove("StreamingSimdExtensions");
-                var switch0 = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
+                var toolSwitch = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
                 {
                     Name = "StreamingSimdExtensions",
                     DisplayName = @"Streaming SIMD Extensions",
@@ -146,8 +146,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     BooleanValue = value,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                ActiveToolSwitches.Add("StreamingSimdExtensions", switch0);
-                AddActiveSwitchToolValue(switch0);
+                ActiveToolSwitches.Add("StreamingSimdExtensions", toolSwitch);
+                AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -165,7 +165,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 ActiveToolSwitches.Remove("StreamingSimdExtensions2");
-                var switch0 = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
+                var toolSwitch = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
                 {
                     Name = "StreamingSimdExtensions2",
                     DisplayName = @"Streaming SIMD Extensions 2",
@@ -175,8 +175,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     BooleanValue = value,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                ActiveToolSwitches.Add("StreamingSimdExtensions2", switch0);
-                AddActiveSwitchToolValue(switch0);
+                ActiveToolSwitches.Add("StreamingSimdExtensions2", toolSwitch);
+                AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -194,7 +194,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 ActiveToolSwitches.Remove("StreamingSimdExtensions3");
-                var switch0 = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
+                var toolSwitch = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
                 {
                     Name = "StreamingSimdExtensions3",
                     DisplayName = @"Streaming SIMD Extensions 3",
@@ -204,8 +204,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     BooleanValue = value,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                ActiveToolSwitches.Add("StreamingSimdExtensions3", switch0);
-                AddActiveSwitchToolValue(switch0);
+                ActiveToolSwitches.Add("StreamingSimdExtensions3", toolSwitch);
+                AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -226,7 +226,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
                 ActiveToolSwitches.Remove("StreamingSimdExtensions41");
                 // The dotted flag text is passed through as written: -msse4.1 when true,
                 // -mno-sse4.1 when false.
-                var switch0 = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
+                var toolSwitch = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
                 {
                     Name = "StreamingSimdExtensions41",
                     DisplayName = @"Streaming SIMD Extensions 4.1",
@@ -236,8 +236,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     BooleanValue = value,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                ActiveToolSwitches.Add("StreamingSimdExtensions41", switch0);
-                AddActiveSwitchToolValue(switch0);
+                ActiveToolSwitches.Add("StreamingSimdExtensions41", toolSwitch);
+                AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -256,7 +256,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 ActiveToolSwitches.Remove("StreamingSimdExtensions42");
-                var switch0 = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
+                var toolSwitch = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
                 {
                     Name = "StreamingSimdExtensions42",
                     DisplayName = @"Streaming SIMD Extensions 4.2",
@@ -266,8 +266,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     BooleanValue = value,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                ActiveToolSwitches.Add("StreamingSimdExtensions42", switch0);
-                AddActiveSwitchToolValue(switch0);
+                ActiveToolSwitches.Add("StreamingSimdExtensions42", toolSwitch);
+                AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -285,7 +285,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 ActiveToolSwitches.Remove("StreamingSimdExtensions4a");
-                var switch0 = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
+                var toolSwitch = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
                 {
                     Name = "StreamingSimdExtensions4a",
                     DisplayName = @"Streaming SIMD Extensions 4a",
@@ -295,8 +295,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     BooleanValue = value,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                ActiveToolSwitches.Add("StreamingSimdExtensions4a", switch0);
-                AddActiveSwitchToolValue(switch0);
+                ActiveToolSwitches.Add("StreamingSimdExtensions4a", toolSwitch);
+                AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -314,7 +314,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 ActiveToolSwitches.Remove("SupplementalStreamingSimdExtensions3");
-                var switch0 = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
+                var toolSwitch = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
                 {
                     Name = "SupplementalStreamingSimdExtensions3",
                     DisplayName = @"Supplemental Streaming SIMD Extension 3",
@@ -324,8 +324,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     BooleanValue = value,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                ActiveToolSwitches.Add("SupplementalStreamingSimdExtensions3", switch0);
-                AddActiveSwitchToolValue(switch0);
+                ActiveToolSwitches.Add("SupplementalStreamingSimdExtensions3", toolSwitch);
+                AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -342,7 +342,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 ActiveToolSwitches.Remove("TrailingBitManipulation");
-                var switch0 = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
+                var toolSwitch = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
                 {
                     Name = "TrailingBitManipulation",
                     DisplayName = @"Trailing Bit Manipulation",
@@ -352,8 +352,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     BooleanValue = value,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                ActiveToolSwitches.Add("TrailingBitManipulation", switch0);
-                AddActiveSwitchToolValue(switch0);
+                ActiveToolSwitches.Add("TrailingBitManipulation", toolSwitch);
+                AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -372,7 +372,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 ActiveToolSwitches.Remove("TransactionalSynchronizationSuspendLoadAddressTracking");
-                var switch0 = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
+                var toolSwitch = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
                 {
                     Name = "TransactionalSynchronizationSuspendLoadAddressTracking",
                     DisplayName = @"Transactional Synchronization Suspend Load Address Tracking",
@@ -382,8 +382,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     BooleanValue = value,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                ActiveToolSwitches.Add("TransactionalSynchronizationSuspendLoadAddressTracking", switch0);
-                AddActiveSwitchToolValue(switch0);
+                ActiveToolSwitches.Add("TransactionalSynchronizationSuspendLoadAddressTracking", toolSwitch);
+                AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -400,7 +400,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 ActiveToolSwitches.Remove("UserInterrupts");
-                var switch0 = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
+                var toolSwitch = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
                 {
                     Name = "UserInterrupts",
                     DisplayName = @"User Interrupts",
@@ -410,8 +410,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     BooleanValue = value,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                ActiveToolSwitches.Add("UserInterrupts", switch0);
-                AddActiveSwitchToolValue(switch0);
+                ActiveToolSwitches.Add("UserInterrupts", toolSwitch);
+                AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -428,7 +428,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 ActiveToolSwitches.Remove("VectorInstructionsForAESCoding");
-                var switch0 = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
+                var toolSwitch = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
                 {
                     Name = "VectorInstructionsForAESCoding",
                     DisplayName = @"Vector Instructions For AES Coding",
@@ -438,8 +438,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     BooleanValue = value,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                ActiveToolSwitches.Add("VectorInstructionsForAESCoding", switch0);
-                AddActiveSwitchToolValue(switch0);
+                ActiveToolSwitches.Add("VectorInstructionsForAESCoding", toolSwitch);
+                AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -456,7 +456,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 ActiveToolSwitches.Remove("CarrylessMultiplicationQuadword");
-                var switch0 = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
+                var toolSwitch = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
                 {
                     Name = "CarrylessMultiplicationQuadword",
                     DisplayName = @"Carry-Less Multiplication Quadword",
@@ -466,8 +466,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     BooleanValue = value,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                ActiveToolSwitches.Add("CarrylessMultiplicationQuadword", switch0);
-                AddActiveSwitchToolValue(switch0);
+                ActiveToolSwitches.Add("CarrylessMultiplicationQuadword", toolSwitch);
+                AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -490,7 +490,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
                 ActiveToolSwitches.Remove("ZeroUpperBitsOfYMMRegisters");
                 // False emits -mno-vzeroupper, which turns the behaviour off explicitly instead of
                 // leaving the compiler default.
-                var switch0 = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
+                var toolSwitch = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
                 {
                     Name = "ZeroUpperBitsOfYMMRegisters",
                     DisplayName = @"Zero Upper Bits Of YMM Registers",
@@ -500,8 +500,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     BooleanValue = value,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                ActiveToolSwitches.Add("ZeroUpperBitsOfYMMRegisters", switch0);
-                AddActiveSwitchToolValue(switch0);
+                ActiveToolSwitches.Add("ZeroUpperBitsOfYMMRegisters", toolSwitch);
+                AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -518,7 +518,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 ActiveToolSwitches.Remove("UserLevelMonitorWait");
-                var switch0 = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
+                var toolSwitch = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
                 {
                     Name = "UserLevelMonitorWait",
                     DisplayName = @"User Level Monitor Wait",
@@ -528,8 +528,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     BooleanValue = value,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                ActiveToolSwitches.Add("UserLevelMonitorWait", switch0);
-                AddActiveSwitchToolValue(switch0);
+                ActiveToolSwitches.Add("UserLevelMonitorWait", toolSwitch);
+                AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -546,7 +546,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 ActiveToolSwitches.Remove("WriteBackNoInvalidate");
-                var switch0 = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
+                var toolSwitch = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
                 {
                     Name = "WriteBackNoInvalidate",
                     DisplayName = @"Write Back No Invalidate",
@@ -556,8 +556,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     BooleanValue = value,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                ActiveToolSwitches.Add("WriteBackNoInvalidate", switch0);
-                AddActiveSwitchToolValue(switch0);
+                ActiveToolSwitches.Add("WriteBackNoInvalidate", toolSwitch);
+                AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -574,7 +574,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 ActiveToolSwitches.Remove("WideKeyLocker");
-                var switch0 = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
+                var toolSwitch = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
                 {
                     Name = "WideKeyLocker",
                     DisplayName = @"Wide Key Locker",
@@ -584,8 +584,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     BooleanValue = value,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                ActiveToolSwitches.Add("WideKeyLocker", switch0);
-                AddActiveSwitchToolValue(switch0);
+                ActiveToolSwitches.Add("WideKeyLocker", toolSwitch);
+                AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -604,7 +604,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 ActiveToolSwitches.Remove("X87");
-                var switch0 = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
+                var toolSwitch = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
                 {
                     Name = "X87",
                     DisplayName = @"X87",
@@ -614,8 +614,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     BooleanValue = value,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                ActiveToolSwitches.Add("X87", switch0);
-                AddActiveSwitchToolValue(switch0);
+                ActiveToolSwitches.Add("X87", toolSwitch);
+                AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -632,7 +632,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 ActiveToolSwitches.Remove("ExtendedOperations");
-                var switch0 = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
+                var toolSwitch = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
                 {
                     Name = "ExtendedOperations",
                     DisplayName = @"Extended Operations",
@@ -642,8 +642,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     BooleanValue = value,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                ActiveToolSwitches.Add("ExtendedOperations", switch0);
-                AddActiveSwitchToolValue(switch0);
+                ActiveToolSwitches.Add("ExtendedOperations", toolSwitch);
+                AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -660,7 +660,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 ActiveToolSwitches.Remove("SaveProcessorExtendedStates");
-                var switch0 = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
+                var toolSwitch = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
                 {
                     Name = "SaveProcessorExtendedStates",
                     DisplayName = @"Save Processor Extended States",
@@ -670,8 +670,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     BooleanValue = value,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                ActiveToolSwitches.Add("SaveProcessorExtendedStates", switch0);
-                AddActiveSwitchToolValue(switch0);
+                ActiveToolSwitches.Add("SaveProcessorExtendedStates", toolSwitch);
+                AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -688,7 +688,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 ActiveToolSwitches.Remove("SaveProcessorExtendedStatesWithCompaction");
-                var switch0 = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
+                var toolSwitch = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
                 {
                     Name = "SaveProcessorExtendedStatesWithCompaction",
                     DisplayName = @"Save Processor Extended States With Compaction",
@@ -698,8 +698,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     BooleanValue = value,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                ActiveToolSwitches.Add("SaveProcessorExtendedStatesWithCompaction", switch0);
-                AddActiveSwitchToolValue(switch0);
+                ActiveToolSwitches.Add("SaveProcessorExtendedStatesWithCompaction", toolSwitch);
+                AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -716,7 +716,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 ActiveToolSwitches.Remove("SaveProcessorExtendedStatesOptimized");
-                var switch0 = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
+                var toolSwitch = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
                 {
                     Name = "SaveProcessorExtendedStatesOptimized",
                     DisplayName = @"Save Processor Extended States Optimized",
@@ -726,8 +726,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     BooleanValue = value,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                ActiveToolSwitches.Add("SaveProcessorExtendedStatesOptimized", switch0);
-                AddActiveSwitchToolValue(switch0);
+                ActiveToolSwitches.Add("SaveProcessorExtendedStatesOptimized", toolSwitch);
+                AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -744,7 +744,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 ActiveToolSwitches.Remove("SaveProcessorExtendedStatesSupervisor");
-                var switch0 = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
+                var toolSwitch = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
                 {
                     Name = "SaveProcessorExtendedStatesSupervisor",
                     DisplayName = @"Save Processor Extended States Supervisor",
@@ -754,8 +754,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     BooleanValue = value,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                ActiveToolSwitches.Add("SaveProcessorExtendedStatesSupervisor", switch0);
-                AddActiveSwitchToolValue(switch0);
+                ActiveToolSwitches.Add("SaveProcessorExtendedStatesSupervisor", toolSwitch);
+                AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -776,7 +776,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
                 ActiveToolSwitches.Remove("IgnoreExceptions");
                 // No ReverseSwitchValue is given, so setting false emits nothing and the compiler
                 // default applies; only true produces -fignore-exceptions.
-                var switch0 = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
+                var toolSwitch = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
                 {
                     Name = "IgnoreExceptions",
                     DisplayName = @"Ignore Exceptions",
@@ -785,8 +785,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     BooleanValue = value,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                ActiveToolSwitches.Add("IgnoreExceptions", switch0);
-                AddActiveSwitchToolValue(switch0);
+                ActiveToolSwitches.Add("IgnoreExceptions", toolSwitch);
+                AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -816,7 +816,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
                 ActiveToolSwitches.Remove("StrictReturn");
                 // Unlike IgnoreExceptions, this switch has a reverse form, so assigning false
                 // produces -fno-strict-return and overrides the default.
-                var switch0 = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
+                var toolSwitch = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
                 {
                     Name = "StrictReturn",
                     DisplayName = @"Strict Return",
@@ -826,8 +826,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     BooleanValue = value,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                ActiveToolSwitches.Add("StrictReturn", switch0);
-                AddActiveSwitchToolValue(switch0);
+                ActiveToolSwitches.Add("StrictReturn", toolSwitch);
+                AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -845,7 +845,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
             {
                 ActiveToolSwitches.Remove("DebugInfoForProfiling");
                 // A true value emits -fdebug-info-for-profiling; false emits the -fno- form.
-                var switch0 = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
+                var toolSwitch = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
                 {
                     Name = "DebugInfoForProfiling",
                     DisplayName = @"Emit Debug Info For Profiling",
@@ -855,8 +855,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     BooleanValue = value,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                ActiveToolSwitches.Add("DebugInfoForProfiling", switch0);
-                AddActiveSwitchToolValue(switch0);
+                ActiveToolSwitches.Add("DebugInfoForProfiling", toolSwitch);
+                AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -875,7 +875,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
                 ActiveToolSwitches.Remove("EnableAlignedAllocation");
                 // False emits -fno-aligned-allocation explicitly, which differs from leaving the
                 // property unset, where no flag is written.
-                var switch0 = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
+                var toolSwitch = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
                 {
                     Name = "EnableAlignedAllocation",
                     DisplayName = @"Enable C++17 Aligned Allocation",
@@ -885,8 +885,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     BooleanValue = value,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                ActiveToolSwitches.Add("EnableAlignedAllocation", switch0);
-                AddActiveSwitchToolValue(switch0);
+                ActiveToolSwitches.Add("EnableAlignedAllocation", toolSwitch);
+                AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -906,7 +906,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
                 ActiveToolSwitches.Remove("ExperimentalStrictFloatingPoint");
                 // There is no reverse flag here, so false and unset both leave the command line
                 // without -fexperimental-strict-floating-point.
-                var switch0 = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
+                var toolSwitch = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
                 {
                     Name = "ExperimentalStrictFloatingPoint",
                     DisplayName = @"Enable Experimental Strict Floating Point",
@@ -915,8 +915,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     BooleanValue = value,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                ActiveToolSwitches.Add("ExperimentalStrictFloatingPoint", switch0);
-                AddActiveSwitchToolValue(switch0);
+                ActiveToolSwitches.Add("ExperimentalStrictFloatingPoint", toolSwitch);
+                AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -934,7 +934,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
             {
                 ActiveToolSwitches.Remove("Declspec");
                 // Assigning true emits -fdeclspec and assigning false emits -fno-declspec.
-                var switch0 = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
+                var toolSwitch = new Microsoft.Build.CPPTasks.ToolSwitch(Microsoft.Build.CPPTasks.ToolSwitchType.Boolean)
                 {
                     Name = "Declspec",
                     DisplayName = @"Allow __declspec As A Keyword",
@@ -944,8 +944,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     BooleanValue = value,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                ActiveToolSwitches.Add("Declspec", switch0);
-                AddActiveSwitchToolValue(switch0);
+                ActiveToolSwitches.Add("Declspec", toolSwitch);
+                AddActiveSwitchToolValue(toolSwitch);
             }
         }
         #endregion

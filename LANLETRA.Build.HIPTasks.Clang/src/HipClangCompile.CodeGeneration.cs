@@ -28,7 +28,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
                 // repeats this remove-then-add order for the same reason.
                 base.ActiveToolSwitches.Remove("PreprocessKeepComments");
                 // There is no ReverseSwitchValue, so false adds no switch; only true adds -C.
-                ToolSwitch switch0 = new ToolSwitch(ToolSwitchType.Boolean)
+                ToolSwitch toolSwitch = new ToolSwitch(ToolSwitchType.Boolean)
                 {
                     Name = "PreprocessKeepComments",
                     DisplayName = "Keep Comments",
@@ -37,11 +37,11 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     BooleanValue = value,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                base.ActiveToolSwitches.Add("PreprocessKeepComments", switch0);
+                base.ActiveToolSwitches.Add("PreprocessKeepComments", toolSwitch);
                 // Registering the switch in ActiveToolSwitches alone does not pass it on. This
                 // call is what records it among the values the base class uses to build the
                 // command line.
-                base.AddActiveSwitchToolValue(switch0);
+                base.AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -62,7 +62,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     new string[] { "OnlyExplicitOrImplicitInline", "-finline-hint-functions" },
                     new string[] { "AnySuitable", "-finline-functions" },
                 };
-                ToolSwitch switch0 = new ToolSwitch(ToolSwitchType.String)
+                ToolSwitch toolSwitch = new ToolSwitch(ToolSwitchType.String)
                 {
                     Name = "InlineFunctionExpansion",
                     DisplayName = "Inline Function Expansion",
@@ -72,8 +72,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     MultipleValues = true,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                base.ActiveToolSwitches.Add("InlineFunctionExpansion", switch0);
-                base.AddActiveSwitchToolValue(switch0);
+                base.ActiveToolSwitches.Add("InlineFunctionExpansion", toolSwitch);
+                base.AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -84,7 +84,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
                 base.ActiveToolSwitches.Remove("ClangAdditionalOptions");
                 // Each string in the array is kept as its own item. A null or empty array simply
                 // gives an empty list.
-                ToolSwitch switch0 = new ToolSwitch(ToolSwitchType.StringArray)
+                ToolSwitch toolSwitch = new ToolSwitch(ToolSwitchType.StringArray)
                 {
                     Name = "ClangAdditionalOptions",
                     DisplayName = "Additional Compiler Options",
@@ -92,8 +92,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     StringList = value,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                base.ActiveToolSwitches.Add("ClangAdditionalOptions", switch0);
-                base.AddActiveSwitchToolValue(switch0);
+                base.ActiveToolSwitches.Add("ClangAdditionalOptions", toolSwitch);
+                base.AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -110,7 +110,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     new string[] { "5", "-mcode-object-version=5" },
                     new string[] { "6", "-mcode-object-version=6" },
                 };
-                ToolSwitch switch0 = new ToolSwitch(ToolSwitchType.String)
+                ToolSwitch toolSwitch = new ToolSwitch(ToolSwitchType.String)
                 {
                     Name = "CodeObjectVersion",
                     DisplayName = "HSA Code Object Version",
@@ -120,8 +120,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     MultipleValues = true,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                base.ActiveToolSwitches.Add("CodeObjectVersion", switch0);
-                base.AddActiveSwitchToolValue(switch0);
+                base.ActiveToolSwitches.Add("CodeObjectVersion", toolSwitch);
+                base.AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -141,7 +141,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 base.ActiveToolSwitches.Remove("UnsafeFPAtomics");
-                ToolSwitch switch0 = new ToolSwitch(ToolSwitchType.Boolean)
+                ToolSwitch toolSwitch = new ToolSwitch(ToolSwitchType.Boolean)
                 {
                     Name = "UnsafeFPAtomics",
                     DisplayName = "Enable Unsafe Floating Point Atomics",
@@ -151,8 +151,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     BooleanValue = value,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                base.ActiveToolSwitches.Add("UnsafeFPAtomics", switch0);
-                base.AddActiveSwitchToolValue(switch0);
+                base.ActiveToolSwitches.Add("UnsafeFPAtomics", toolSwitch);
+                base.AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -172,7 +172,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 base.ActiveToolSwitches.Remove("PreciseMemoryMode");
-                ToolSwitch switch0 = new ToolSwitch(ToolSwitchType.Boolean)
+                ToolSwitch toolSwitch = new ToolSwitch(ToolSwitchType.Boolean)
                 {
                     Name = "PreciseMemoryMode",
                     DisplayName = "Enable Precise Memory Mode",
@@ -182,8 +182,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     BooleanValue = value,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                base.ActiveToolSwitches.Add("PreciseMemoryMode", switch0);
-                base.AddActiveSwitchToolValue(switch0);
+                base.ActiveToolSwitches.Add("PreciseMemoryMode", toolSwitch);
+                base.AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -197,7 +197,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     new string[] { "Column", "-fno-caret-diagnostics -fshow-column" },
                     new string[] { "Classic", "-fno-caret-diagnostics -fno-show-column" },
                 };
-                ToolSwitch switch0 = new ToolSwitch(ToolSwitchType.String)
+                ToolSwitch toolSwitch = new ToolSwitch(ToolSwitchType.String)
                 {
                     Name = "DiagnosticsFormat",
                     DisplayName = "Diagnostics Format",
@@ -207,8 +207,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     MultipleValues = true,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                base.ActiveToolSwitches.Add("DiagnosticsFormat", switch0);
-                base.AddActiveSwitchToolValue(switch0);
+                base.ActiveToolSwitches.Add("DiagnosticsFormat", toolSwitch);
+                base.AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -230,7 +230,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
                 base.ActiveToolSwitches.Remove("OmitDefaultLibName");
                 // This only defines the _VC_NODEFAULTLIB macro when true; it passes no linker
                 // option itself.
-                ToolSwitch switch0 = new ToolSwitch(ToolSwitchType.Boolean)
+                ToolSwitch toolSwitch = new ToolSwitch(ToolSwitchType.Boolean)
                 {
                     Name = "OmitDefaultLibName",
                     DisplayName = "Omit Default Library Name",
@@ -239,8 +239,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     BooleanValue = value,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                base.ActiveToolSwitches.Add("OmitDefaultLibName", switch0);
-                base.AddActiveSwitchToolValue(switch0);
+                base.ActiveToolSwitches.Add("OmitDefaultLibName", toolSwitch);
+                base.AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -255,7 +255,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     new string[] { "32", "-mno-wavefrontsize64" },
                     new string[] { "64", "-mwavefrontsize64" },
                 };
-                ToolSwitch switch0 = new ToolSwitch(ToolSwitchType.String)
+                ToolSwitch toolSwitch = new ToolSwitch(ToolSwitchType.String)
                 {
                     Name = "WavefrontSize",
                     DisplayName = "Specify Wavefront Size",
@@ -265,8 +265,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     MultipleValues = true,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                base.ActiveToolSwitches.Add("WavefrontSize", switch0);
-                base.AddActiveSwitchToolValue(switch0);
+                base.ActiveToolSwitches.Add("WavefrontSize", toolSwitch);
+                base.AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -289,7 +289,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
                 // True selects CU mode (-mcumode) and false selects WGP mode (-mno-cumode).
                 // Because of this, leaving the property false still emits a switch once it has
                 // been set.
-                ToolSwitch switch0 = new ToolSwitch(ToolSwitchType.Boolean)
+                ToolSwitch toolSwitch = new ToolSwitch(ToolSwitchType.Boolean)
                 {
                     Name = "WavefrontExecutionMode",
                     DisplayName = "Wavefront Execution Mode",
@@ -299,8 +299,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     BooleanValue = value,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                base.ActiveToolSwitches.Add("WavefrontExecutionMode", switch0);
-                base.AddActiveSwitchToolValue(switch0);
+                base.ActiveToolSwitches.Add("WavefrontExecutionMode", toolSwitch);
+                base.AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -320,7 +320,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 base.ActiveToolSwitches.Remove("ThreadgroupSplitExecution");
-                ToolSwitch switch0 = new ToolSwitch(ToolSwitchType.Boolean)
+                ToolSwitch toolSwitch = new ToolSwitch(ToolSwitchType.Boolean)
                 {
                     Name = "ThreadgroupSplitExecution",
                     DisplayName = "Threadgroup Split Execution Mode",
@@ -330,8 +330,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     BooleanValue = value,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                base.ActiveToolSwitches.Add("ThreadgroupSplitExecution", switch0);
-                base.AddActiveSwitchToolValue(switch0);
+                base.ActiveToolSwitches.Add("ThreadgroupSplitExecution", toolSwitch);
+                base.AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -351,7 +351,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 base.ActiveToolSwitches.Remove("FlushDenormalsToZero");
-                ToolSwitch switch0 = new ToolSwitch(ToolSwitchType.Boolean)
+                ToolSwitch toolSwitch = new ToolSwitch(ToolSwitchType.Boolean)
                 {
                     Name = "FlushDenormalsToZero",
                     DisplayName = "Flush Denormal Floating Point Values to Zero",
@@ -361,8 +361,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     BooleanValue = value,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                base.ActiveToolSwitches.Add("FlushDenormalsToZero", switch0);
-                base.AddActiveSwitchToolValue(switch0);
+                base.ActiveToolSwitches.Add("FlushDenormalsToZero", toolSwitch);
+                base.AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -383,7 +383,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
             {
                 base.ActiveToolSwitches.Remove("PreprocessorOnly");
                 // Only true adds -E, and false adds nothing.
-                ToolSwitch switch0 = new ToolSwitch(ToolSwitchType.Boolean)
+                ToolSwitch toolSwitch = new ToolSwitch(ToolSwitchType.Boolean)
                 {
                     Name = "PreprocessorOnly",
                     DisplayName = "Preprocessor Only",
@@ -392,8 +392,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     BooleanValue = value,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                base.ActiveToolSwitches.Add("PreprocessorOnly", switch0);
-                base.AddActiveSwitchToolValue(switch0);
+                base.ActiveToolSwitches.Add("PreprocessorOnly", toolSwitch);
+                base.AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -404,7 +404,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
                 base.ActiveToolSwitches.Remove("GpuMaxThreadsPerBlock");
                 // The value is appended directly after the trailing '=', so "256" becomes
                 // --gpu-max-threads-per-block=256. The value is passed through unchecked.
-                ToolSwitch switch0 = new ToolSwitch(ToolSwitchType.String)
+                ToolSwitch toolSwitch = new ToolSwitch(ToolSwitchType.String)
                 {
                     Name = "GpuMaxThreadsPerBlock",
                     DisplayName = "GPU Max Threads Per Block",
@@ -413,8 +413,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     Value = value,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                base.ActiveToolSwitches.Add("GpuMaxThreadsPerBlock", switch0);
-                base.AddActiveSwitchToolValue(switch0);
+                base.ActiveToolSwitches.Add("GpuMaxThreadsPerBlock", toolSwitch);
+                base.AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -438,7 +438,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 base.ActiveToolSwitches.Remove("Fp32CorrectlyRoundedDevideSqrt");
-                ToolSwitch switch0 = new ToolSwitch(ToolSwitchType.Boolean)
+                ToolSwitch toolSwitch = new ToolSwitch(ToolSwitchType.Boolean)
                 {
                     Name = "Fp32CorrectlyRoundedDevideSqrt",
                     DisplayName = "Correctly Rounded fp32 Devide and Sqrt",
@@ -448,8 +448,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     BooleanValue = value,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                base.ActiveToolSwitches.Add("Fp32CorrectlyRoundedDevideSqrt", switch0);
-                base.AddActiveSwitchToolValue(switch0);
+                base.ActiveToolSwitches.Add("Fp32CorrectlyRoundedDevideSqrt", toolSwitch);
+                base.AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -472,7 +472,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
                 // This changes the default floating-point mode register, and its description says
                 // it changes the ABI. Code built with different settings of this flag may
                 // therefore not agree.
-                ToolSwitch switch0 = new ToolSwitch(ToolSwitchType.Boolean)
+                ToolSwitch toolSwitch = new ToolSwitch(ToolSwitchType.Boolean)
                 {
                     Name = "LanletraGpuIEEE",
                     DisplayName = "LANLETRA GPU IEEE",
@@ -482,8 +482,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     BooleanValue = value,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                base.ActiveToolSwitches.Add("LanletraGpuIEEE", switch0);
-                base.AddActiveSwitchToolValue(switch0);
+                base.ActiveToolSwitches.Add("LanletraGpuIEEE", toolSwitch);
+                base.AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -500,7 +500,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     new string[] { "false", "-fno-stack-protector" },
                     new string[] { "true", "-fstack-protector" },
                 };
-                ToolSwitch switch0 = new ToolSwitch(ToolSwitchType.String)
+                ToolSwitch toolSwitch = new ToolSwitch(ToolSwitchType.String)
                 {
                     Name = "BufferSecurityCheck",
                     DisplayName = "Security Check",
@@ -510,8 +510,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     MultipleValues = true,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                base.ActiveToolSwitches.Add("BufferSecurityCheck", switch0);
-                base.AddActiveSwitchToolValue(switch0);
+                base.ActiveToolSwitches.Add("BufferSecurityCheck", toolSwitch);
+                base.AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -532,7 +532,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     new string[] { "16Bytes", "-fpack-struct=16" },
                     new string[] { "None", "-fno-pack-struct" },
                 };
-                ToolSwitch switch0 = new ToolSwitch(ToolSwitchType.String)
+                ToolSwitch toolSwitch = new ToolSwitch(ToolSwitchType.String)
                 {
                     Name = "StructMemberAlignment",
                     DisplayName = "Struct Member Alignment",
@@ -542,8 +542,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     MultipleValues = true,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                base.ActiveToolSwitches.Add("StructMemberAlignment", switch0);
-                base.AddActiveSwitchToolValue(switch0);
+                base.ActiveToolSwitches.Add("StructMemberAlignment", toolSwitch);
+                base.AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -567,7 +567,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 base.ActiveToolSwitches.Remove("FunctionLevelLinking");
-                ToolSwitch switch0 = new ToolSwitch(ToolSwitchType.Boolean)
+                ToolSwitch toolSwitch = new ToolSwitch(ToolSwitchType.Boolean)
                 {
                     Name = "FunctionLevelLinking",
                     DisplayName = "Enable Function-Level Linking",
@@ -577,8 +577,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     BooleanValue = value,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                base.ActiveToolSwitches.Add("FunctionLevelLinking", switch0);
-                base.AddActiveSwitchToolValue(switch0);
+                base.ActiveToolSwitches.Add("FunctionLevelLinking", toolSwitch);
+                base.AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -593,7 +593,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     new string[] { "Precise", "-fno-fast-math" },
                     new string[] { "Fast", "-ffast-math" },
                 };
-                ToolSwitch switch0 = new ToolSwitch(ToolSwitchType.String)
+                ToolSwitch toolSwitch = new ToolSwitch(ToolSwitchType.String)
                 {
                     Name = "FloatingPointModel",
                     DisplayName = "Floating Point Model",
@@ -603,8 +603,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     MultipleValues = true,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                base.ActiveToolSwitches.Add("FloatingPointModel", switch0);
-                base.AddActiveSwitchToolValue(switch0);
+                base.ActiveToolSwitches.Add("FloatingPointModel", toolSwitch);
+                base.AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -624,7 +624,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 base.ActiveToolSwitches.Remove("FloatingPointExceptions");
-                ToolSwitch switch0 = new ToolSwitch(ToolSwitchType.Boolean)
+                ToolSwitch toolSwitch = new ToolSwitch(ToolSwitchType.Boolean)
                 {
                     Name = "FloatingPointExceptions",
                     DisplayName = "Enable Floating Point Exceptions",
@@ -634,8 +634,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     BooleanValue = value,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                base.ActiveToolSwitches.Add("FloatingPointExceptions", switch0);
-                base.AddActiveSwitchToolValue(switch0);
+                base.ActiveToolSwitches.Add("FloatingPointExceptions", toolSwitch);
+                base.AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -655,7 +655,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 base.ActiveToolSwitches.Remove("OpenMPSupport");
-                ToolSwitch switch0 = new ToolSwitch(ToolSwitchType.Boolean)
+                ToolSwitch toolSwitch = new ToolSwitch(ToolSwitchType.Boolean)
                 {
                     Name = "OpenMPSupport",
                     DisplayName = "OpenMP Support",
@@ -665,8 +665,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     BooleanValue = value,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                base.ActiveToolSwitches.Add("OpenMPSupport", switch0);
-                base.AddActiveSwitchToolValue(switch0);
+                base.ActiveToolSwitches.Add("OpenMPSupport", toolSwitch);
+                base.AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -685,7 +685,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     new string[] { "VectorCall", "-Xclang -fdefault-calling-conv=vectorcall" },
                     new string[] { "RegCall", "-Xclang -fdefault-calling-conv=regcall" },
                 };
-                ToolSwitch switch0 = new ToolSwitch(ToolSwitchType.String)
+                ToolSwitch toolSwitch = new ToolSwitch(ToolSwitchType.String)
                 {
                     Name = "CallingConvention",
                     DisplayName = "Calling Convention",
@@ -695,8 +695,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     MultipleValues = true,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                base.ActiveToolSwitches.Add("CallingConvention", switch0);
-                base.AddActiveSwitchToolValue(switch0);
+                base.ActiveToolSwitches.Add("CallingConvention", toolSwitch);
+                base.AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -713,7 +713,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     new string[] { "SyncCThrow", "-fexceptions -Xclang -fexternc-nounwind" },
                     new string[] { "Disabled", "-fno-exceptions" },
                 };
-                ToolSwitch switch0 = new ToolSwitch(ToolSwitchType.String)
+                ToolSwitch toolSwitch = new ToolSwitch(ToolSwitchType.String)
                 {
                     Name = "ExceptionHandling",
                     DisplayName = "Enable C++ Exceptions",
@@ -723,8 +723,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     MultipleValues = true,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                base.ActiveToolSwitches.Add("ExceptionHandling", switch0);
-                base.AddActiveSwitchToolValue(switch0);
+                base.ActiveToolSwitches.Add("ExceptionHandling", toolSwitch);
+                base.AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -740,7 +740,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     new string[] { "Tables", "-Xclang -cfguard-no-checks" },
                     new string[] { "false", "" },
                 };
-                ToolSwitch switch0 = new ToolSwitch(ToolSwitchType.String)
+                ToolSwitch toolSwitch = new ToolSwitch(ToolSwitchType.String)
                 {
                     Name = "ControlFlowGuard",
                     DisplayName = "Control Flow Guard",
@@ -750,8 +750,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     MultipleValues = true,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                base.ActiveToolSwitches.Add("ControlFlowGuard", switch0);
-                base.AddActiveSwitchToolValue(switch0);
+                base.ActiveToolSwitches.Add("ControlFlowGuard", toolSwitch);
+                base.AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -771,7 +771,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 base.ActiveToolSwitches.Remove("UnwindTables");
-                ToolSwitch switch0 = new ToolSwitch(ToolSwitchType.Boolean)
+                ToolSwitch toolSwitch = new ToolSwitch(ToolSwitchType.Boolean)
                 {
                     Name = "UnwindTables",
                     DisplayName = "Unwind Tables",
@@ -781,8 +781,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     BooleanValue = value,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                base.ActiveToolSwitches.Add("UnwindTables", switch0);
-                base.AddActiveSwitchToolValue(switch0);
+                base.ActiveToolSwitches.Add("UnwindTables", toolSwitch);
+                base.AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -802,7 +802,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 base.ActiveToolSwitches.Remove("AsyncUnwindTables");
-                ToolSwitch switch0 = new ToolSwitch(ToolSwitchType.Boolean)
+                ToolSwitch toolSwitch = new ToolSwitch(ToolSwitchType.Boolean)
                 {
                     Name = "AsyncUnwindTables",
                     DisplayName = "Asynchronous Unwind Tables",
@@ -812,8 +812,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     BooleanValue = value,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                base.ActiveToolSwitches.Add("AsyncUnwindTables", switch0);
-                base.AddActiveSwitchToolValue(switch0);
+                base.ActiveToolSwitches.Add("AsyncUnwindTables", toolSwitch);
+                base.AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -833,7 +833,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 base.ActiveToolSwitches.Remove("StringPooling");
-                ToolSwitch switch0 = new ToolSwitch(ToolSwitchType.Boolean)
+                ToolSwitch toolSwitch = new ToolSwitch(ToolSwitchType.Boolean)
                 {
                     Name = "StringPooling",
                     DisplayName = "Enable String Pooling",
@@ -843,8 +843,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     BooleanValue = value,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                base.ActiveToolSwitches.Add("StringPooling", switch0);
-                base.AddActiveSwitchToolValue(switch0);
+                base.ActiveToolSwitches.Add("StringPooling", toolSwitch);
+                base.AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -865,7 +865,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
             {
                 base.ActiveToolSwitches.Remove("IgnoreStandardIncludePath");
                 // Only true adds -nostdlibinc.
-                ToolSwitch switch0 = new ToolSwitch(ToolSwitchType.Boolean)
+                ToolSwitch toolSwitch = new ToolSwitch(ToolSwitchType.Boolean)
                 {
                     Name = "IgnoreStandardIncludePath",
                     DisplayName = "Ignore Standard Include Paths",
@@ -874,8 +874,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     BooleanValue = value,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                base.ActiveToolSwitches.Add("IgnoreStandardIncludePath", switch0);
-                base.AddActiveSwitchToolValue(switch0);
+                base.ActiveToolSwitches.Add("IgnoreStandardIncludePath", toolSwitch);
+                base.AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -898,7 +898,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
                 // Only true adds this warning suppression, and false leaves the warning at the
                 // compiler default. The same applies to NoDllexportExplicitInstantiationDecl
                 // below.
-                ToolSwitch switch0 = new ToolSwitch(ToolSwitchType.Boolean)
+                ToolSwitch toolSwitch = new ToolSwitch(ToolSwitchType.Boolean)
                 {
                     Name = "NoDeprecatedDeclarations",
                     DisplayName = "No Deprecated Declarations",
@@ -907,8 +907,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     BooleanValue = value,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                base.ActiveToolSwitches.Add("NoDeprecatedDeclarations", switch0);
-                base.AddActiveSwitchToolValue(switch0);
+                base.ActiveToolSwitches.Add("NoDeprecatedDeclarations", toolSwitch);
+                base.AddActiveSwitchToolValue(toolSwitch);
             }
         }
 
@@ -928,7 +928,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 base.ActiveToolSwitches.Remove("NoDllexportExplicitInstantiationDecl");
-                ToolSwitch switch0 = new ToolSwitch(ToolSwitchType.Boolean)
+                ToolSwitch toolSwitch = new ToolSwitch(ToolSwitchType.Boolean)
                 {
                     Name = "NoDllexportExplicitInstantiationDecl",
                     DisplayName = "No Dllexport Explicit Instantiation Declarations",
@@ -937,8 +937,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     BooleanValue = value,
                     ArgumentRelationList = new System.Collections.ArrayList()
                 };
-                base.ActiveToolSwitches.Add("NoDllexportExplicitInstantiationDecl", switch0);
-                base.AddActiveSwitchToolValue(switch0);
+                base.ActiveToolSwitches.Add("NoDllexportExplicitInstantiationDecl", toolSwitch);
+                base.AddActiveSwitchToolValue(toolSwitch);
             }
         }
     }

@@ -165,17 +165,17 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 base.ActiveToolSwitches.Remove("StaticAnalyzer");
-                ToolSwitch StaticAnalyzer = new ToolSwitch(ToolSwitchType.Boolean);
-                StaticAnalyzer.Name = "StaticAnalyzer";
-                StaticAnalyzer.DisplayName = "Static Analyzer";
-                StaticAnalyzer.Description = "Run the static analyzer.  (-analyze)";
+                ToolSwitch staticAnalyzer = new ToolSwitch(ToolSwitchType.Boolean);
+                staticAnalyzer.Name = "StaticAnalyzer";
+                staticAnalyzer.DisplayName = "Static Analyzer";
+                staticAnalyzer.Description = "Run the static analyzer.  (-analyze)";
                 // The emitted switch is the double-dash form "--analyze", and true adds it to the
                 // command line.
-                StaticAnalyzer.SwitchValue = "--analyze";
-                StaticAnalyzer.BooleanValue = value;
-                StaticAnalyzer.ArgumentRelationList = new System.Collections.ArrayList();
-                base.ActiveToolSwitches.Add("StaticAnalyzer", StaticAnalyzer);
-                AddActiveSwitchToolValue(StaticAnalyzer);
+                staticAnalyzer.SwitchValue = "--analyze";
+                staticAnalyzer.BooleanValue = value;
+                staticAnalyzer.ArgumentRelationList = new System.Collections.ArrayList();
+                base.ActiveToolSwitches.Add("StaticAnalyzer", staticAnalyzer);
+                AddActiveSwitchToolValue(staticAnalyzer);
             }
         }
 
@@ -190,17 +190,17 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 base.ActiveToolSwitches.Remove("StaticAnalyzerNoDefaultChecks");
-                ToolSwitch StaticAnalyzerNoDefaultChecks = new ToolSwitch(ToolSwitchType.Boolean);
-                StaticAnalyzerNoDefaultChecks.Name = "StaticAnalyzerNoDefaultChecks";
-                StaticAnalyzerNoDefaultChecks.DisplayName = "Static Analyzer No Default Checks";
-                StaticAnalyzerNoDefaultChecks.Description = "Disable default static analyzer checks.  (-analyzer-no-default-checks)";
+                ToolSwitch staticAnalyzerNoDefaultChecks = new ToolSwitch(ToolSwitchType.Boolean);
+                staticAnalyzerNoDefaultChecks.Name = "StaticAnalyzerNoDefaultChecks";
+                staticAnalyzerNoDefaultChecks.DisplayName = "Static Analyzer No Default Checks";
+                staticAnalyzerNoDefaultChecks.Description = "Disable default static analyzer checks.  (-analyzer-no-default-checks)";
                 // This is a boolean switch with no reverse form, so only true emits
                 // "--analyzer-no-default-checks".
-                StaticAnalyzerNoDefaultChecks.SwitchValue = "--analyzer-no-default-checks";
-                StaticAnalyzerNoDefaultChecks.BooleanValue = value;
-                StaticAnalyzerNoDefaultChecks.ArgumentRelationList = new System.Collections.ArrayList();
-                base.ActiveToolSwitches.Add("StaticAnalyzerNoDefaultChecks", StaticAnalyzerNoDefaultChecks);
-                AddActiveSwitchToolValue(StaticAnalyzerNoDefaultChecks);
+                staticAnalyzerNoDefaultChecks.SwitchValue = "--analyzer-no-default-checks";
+                staticAnalyzerNoDefaultChecks.BooleanValue = value;
+                staticAnalyzerNoDefaultChecks.ArgumentRelationList = new System.Collections.ArrayList();
+                base.ActiveToolSwitches.Add("StaticAnalyzerNoDefaultChecks", staticAnalyzerNoDefaultChecks);
+                AddActiveSwitchToolValue(staticAnalyzerNoDefaultChecks);
             }
         }
 
@@ -220,19 +220,19 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     new string[] { "sarif-html", "--analyzer-output sarif-html" },
                     new string[] { "text", "--analyzer-output text" },
                 };
-                ToolSwitch StaticAnalyzerOutput = new ToolSwitch(ToolSwitchType.String);
-                StaticAnalyzerOutput.Name = "StaticAnalyzerOutput";
-                StaticAnalyzerOutput.DisplayName = "Static Analyzer Output";
-                StaticAnalyzerOutput.Description = "Static analyzer report output format.";
+                ToolSwitch staticAnalyzerOutput = new ToolSwitch(ToolSwitchType.String);
+                staticAnalyzerOutput.Name = "StaticAnalyzerOutput";
+                staticAnalyzerOutput.DisplayName = "Static Analyzer Output";
+                staticAnalyzerOutput.Description = "Static analyzer report output format.";
                 // ReadSwitchMap turns the incoming value into the matching switch text from the
                 // table above. Value keeps the raw setting name, so both the chosen setting and
                 // the emitted switch stay available.
-                StaticAnalyzerOutput.SwitchValue = base.ReadSwitchMap("StaticAnalyzerOutput", switchMap, value);
-                StaticAnalyzerOutput.Value = value;
-                StaticAnalyzerOutput.MultipleValues = true;
-                StaticAnalyzerOutput.ArgumentRelationList = new System.Collections.ArrayList();
-                base.ActiveToolSwitches.Add("StaticAnalyzerOutput", StaticAnalyzerOutput);
-                AddActiveSwitchToolValue(StaticAnalyzerOutput);
+                staticAnalyzerOutput.SwitchValue = base.ReadSwitchMap("StaticAnalyzerOutput", switchMap, value);
+                staticAnalyzerOutput.Value = value;
+                staticAnalyzerOutput.MultipleValues = true;
+                staticAnalyzerOutput.ArgumentRelationList = new System.Collections.ArrayList();
+                base.ActiveToolSwitches.Add("StaticAnalyzerOutput", staticAnalyzerOutput);
+                AddActiveSwitchToolValue(staticAnalyzerOutput);
             }
         }
 
@@ -247,17 +247,17 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 base.ActiveToolSwitches.Remove("DoNotIncludePathsForHip");
-                ToolSwitch DoNotIncludePathsForHip = new ToolSwitch(ToolSwitchType.Boolean);
-                DoNotIncludePathsForHip.Name = "DoNotIncludePathsForHip";
-                DoNotIncludePathsForHip.DisplayName = "Do Not Add Include Paths For HIP";
-                DoNotIncludePathsForHip.Description = "Do not add include paths for HIP and do not include the default HIP wrapper headers.  (-nogpuinc)";
+                ToolSwitch doNotIncludePathsForHip = new ToolSwitch(ToolSwitchType.Boolean);
+                doNotIncludePathsForHip.Name = "DoNotIncludePathsForHip";
+                doNotIncludePathsForHip.DisplayName = "Do Not Add Include Paths For HIP";
+                doNotIncludePathsForHip.Description = "Do not add include paths for HIP and do not include the default HIP wrapper headers.  (-nogpuinc)";
                 // Only true emits "-nogpuinc". There is no negative form, so false leaves the
                 // compiler's default include behavior in place.
-                DoNotIncludePathsForHip.SwitchValue = "-nogpuinc";
-                DoNotIncludePathsForHip.BooleanValue = value;
-                DoNotIncludePathsForHip.ArgumentRelationList = new System.Collections.ArrayList();
-                base.ActiveToolSwitches.Add("DoNotIncludePathsForHip", DoNotIncludePathsForHip);
-                AddActiveSwitchToolValue(DoNotIncludePathsForHip);
+                doNotIncludePathsForHip.SwitchValue = "-nogpuinc";
+                doNotIncludePathsForHip.BooleanValue = value;
+                doNotIncludePathsForHip.ArgumentRelationList = new System.Collections.ArrayList();
+                base.ActiveToolSwitches.Add("DoNotIncludePathsForHip", doNotIncludePathsForHip);
+                AddActiveSwitchToolValue(doNotIncludePathsForHip);
             }
         }
 
@@ -272,16 +272,16 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 base.ActiveToolSwitches.Remove("DoNotIncludeHIPWrapper");
-                ToolSwitch DoNotIncludeHIPWrapper = new ToolSwitch(ToolSwitchType.Boolean);
-                DoNotIncludeHIPWrapper.Name = "DoNotIncludeHIPWrapper";
-                DoNotIncludeHIPWrapper.DisplayName = "Do Not Include The Default HIP Wrapper";
-                DoNotIncludeHIPWrapper.Description = "Do not include the default HIP wrapper headers and include paths.  (-nohipwrapperinc)";
+                ToolSwitch doNotIncludeHIPWrapper = new ToolSwitch(ToolSwitchType.Boolean);
+                doNotIncludeHIPWrapper.Name = "DoNotIncludeHIPWrapper";
+                doNotIncludeHIPWrapper.DisplayName = "Do Not Include The Default HIP Wrapper";
+                doNotIncludeHIPWrapper.Description = "Do not include the default HIP wrapper headers and include paths.  (-nohipwrapperinc)";
                 // Only true emits "-nohipwrapperinc"; false adds nothing.
-                DoNotIncludeHIPWrapper.SwitchValue = "-nohipwrapperinc";
-                DoNotIncludeHIPWrapper.BooleanValue = value;
-                DoNotIncludeHIPWrapper.ArgumentRelationList = new System.Collections.ArrayList();
-                base.ActiveToolSwitches.Add("DoNotIncludeHIPWrapper", DoNotIncludeHIPWrapper);
-                AddActiveSwitchToolValue(DoNotIncludeHIPWrapper);
+                doNotIncludeHIPWrapper.SwitchValue = "-nohipwrapperinc";
+                doNotIncludeHIPWrapper.BooleanValue = value;
+                doNotIncludeHIPWrapper.ArgumentRelationList = new System.Collections.ArrayList();
+                base.ActiveToolSwitches.Add("DoNotIncludeHIPWrapper", doNotIncludeHIPWrapper);
+                AddActiveSwitchToolValue(doNotIncludeHIPWrapper);
             }
         }
 
@@ -296,16 +296,16 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 base.ActiveToolSwitches.Remove("DoNotLinkDeviceLib");
-                ToolSwitch DoNotLinkDeviceLib = new ToolSwitch(ToolSwitchType.Boolean);
-                DoNotLinkDeviceLib.Name = "DoNotLinkDeviceLib";
-                DoNotLinkDeviceLib.DisplayName = "Do Not Link Device Library For HIP";
-                DoNotLinkDeviceLib.Description = "Do not link device library for HIP device compilation.  (-nogpulib)";
+                ToolSwitch doNotLinkDeviceLib = new ToolSwitch(ToolSwitchType.Boolean);
+                doNotLinkDeviceLib.Name = "DoNotLinkDeviceLib";
+                doNotLinkDeviceLib.DisplayName = "Do Not Link Device Library For HIP";
+                doNotLinkDeviceLib.Description = "Do not link device library for HIP device compilation.  (-nogpulib)";
                 // Only true emits "-nogpulib"; false adds nothing.
-                DoNotLinkDeviceLib.SwitchValue = "-nogpulib";
-                DoNotLinkDeviceLib.BooleanValue = value;
-                DoNotLinkDeviceLib.ArgumentRelationList = new System.Collections.ArrayList();
-                base.ActiveToolSwitches.Add("DoNotLinkDeviceLib", DoNotLinkDeviceLib);
-                AddActiveSwitchToolValue(DoNotLinkDeviceLib);
+                doNotLinkDeviceLib.SwitchValue = "-nogpulib";
+                doNotLinkDeviceLib.BooleanValue = value;
+                doNotLinkDeviceLib.ArgumentRelationList = new System.Collections.ArrayList();
+                base.ActiveToolSwitches.Add("DoNotLinkDeviceLib", doNotLinkDeviceLib);
+                AddActiveSwitchToolValue(doNotLinkDeviceLib);
             }
         }
 
@@ -320,20 +320,20 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 base.ActiveToolSwitches.Remove("AllowDeviceSideInitFunction");
-                ToolSwitch AllowDeviceSideInitFunction = new ToolSwitch(ToolSwitchType.Boolean);
-                AllowDeviceSideInitFunction.Name = "AllowDeviceSideInitFunction";
-                AllowDeviceSideInitFunction.DisplayName = "Allow Device Side Init Function In HIP";
-                AllowDeviceSideInitFunction.Description = "Allow device side init function in HIP (experimental).  (-fgpu-allow-device-init, -fno-gpu-allow-device-init)";
-                AllowDeviceSideInitFunction.SwitchValue = "-fgpu-allow-device-init";
+                ToolSwitch allowDeviceSideInitFunction = new ToolSwitch(ToolSwitchType.Boolean);
+                allowDeviceSideInitFunction.Name = "AllowDeviceSideInitFunction";
+                allowDeviceSideInitFunction.DisplayName = "Allow Device Side Init Function In HIP";
+                allowDeviceSideInitFunction.Description = "Allow device side init function in HIP (experimental).  (-fgpu-allow-device-init, -fno-gpu-allow-device-init)";
+                allowDeviceSideInitFunction.SwitchValue = "-fgpu-allow-device-init";
                 // Because a reverse form is set, false does not simply omit the switch. It emits
                 // "-fno-gpu-allow-device-init", so an explicit false overrides the compiler
                 // default. Every boolean with a ReverseSwitchValue in this class behaves the same
                 // way.
-                AllowDeviceSideInitFunction.ReverseSwitchValue = "-fno-gpu-allow-device-init";
-                AllowDeviceSideInitFunction.BooleanValue = value;
-                AllowDeviceSideInitFunction.ArgumentRelationList = new System.Collections.ArrayList();
-                base.ActiveToolSwitches.Add("AllowDeviceSideInitFunction", AllowDeviceSideInitFunction);
-                AddActiveSwitchToolValue(AllowDeviceSideInitFunction);
+                allowDeviceSideInitFunction.ReverseSwitchValue = "-fno-gpu-allow-device-init";
+                allowDeviceSideInitFunction.BooleanValue = value;
+                allowDeviceSideInitFunction.ArgumentRelationList = new System.Collections.ArrayList();
+                base.ActiveToolSwitches.Add("AllowDeviceSideInitFunction", allowDeviceSideInitFunction);
+                AddActiveSwitchToolValue(allowDeviceSideInitFunction);
             }
         }
 
@@ -348,19 +348,19 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 base.ActiveToolSwitches.Remove("DeferHostDeviceDiagnostics");
-                ToolSwitch DeferHostDeviceDiagnostics = new ToolSwitch(ToolSwitchType.Boolean);
-                DeferHostDeviceDiagnostics.Name = "DeferHostDeviceDiagnostics";
-                DeferHostDeviceDiagnostics.DisplayName = "Defer Host Device Diagnostic for HIP";
-                DeferHostDeviceDiagnostics.Description = "Defer host/device related diagnostic messages for HIP.  (-fgpu-defer-diag, -fno-gpu-defer-diag)";
-                DeferHostDeviceDiagnostics.SwitchValue = "-fgpu-defer-diag";
+                ToolSwitch deferHostDeviceDiagnostics = new ToolSwitch(ToolSwitchType.Boolean);
+                deferHostDeviceDiagnostics.Name = "DeferHostDeviceDiagnostics";
+                deferHostDeviceDiagnostics.DisplayName = "Defer Host Device Diagnostic for HIP";
+                deferHostDeviceDiagnostics.Description = "Defer host/device related diagnostic messages for HIP.  (-fgpu-defer-diag, -fno-gpu-defer-diag)";
+                deferHostDeviceDiagnostics.SwitchValue = "-fgpu-defer-diag";
                 // A value of true emits "-fgpu-defer-diag" and false emits "-fno-gpu-defer-diag".
                 // Either value, once assigned, always puts one of the two switches on the command
                 // line.
-                DeferHostDeviceDiagnostics.ReverseSwitchValue = "-fno-gpu-defer-diag";
-                DeferHostDeviceDiagnostics.BooleanValue = value;
-                DeferHostDeviceDiagnostics.ArgumentRelationList = new System.Collections.ArrayList();
-                base.ActiveToolSwitches.Add("DeferHostDeviceDiagnostics", DeferHostDeviceDiagnostics);
-                AddActiveSwitchToolValue(DeferHostDeviceDiagnostics);
+                deferHostDeviceDiagnostics.ReverseSwitchValue = "-fno-gpu-defer-diag";
+                deferHostDeviceDiagnostics.BooleanValue = value;
+                deferHostDeviceDiagnostics.ArgumentRelationList = new System.Collections.ArrayList();
+                base.ActiveToolSwitches.Add("DeferHostDeviceDiagnostics", deferHostDeviceDiagnostics);
+                AddActiveSwitchToolValue(deferHostDeviceDiagnostics);
             }
         }
 
@@ -375,18 +375,18 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 base.ActiveToolSwitches.Remove("BundleOutputFiles");
-                ToolSwitch BundleOutputFiles = new ToolSwitch(ToolSwitchType.Boolean);
-                BundleOutputFiles.Name = "BundleOutputFiles";
-                BundleOutputFiles.DisplayName = "Bundle Output Files Of HIP Device Compilation";
-                BundleOutputFiles.Description = "Bundle output files of HIP device compilation.  (--gpu-bundle-output, --no-gpu-bundle-output)";
-                BundleOutputFiles.SwitchValue = "--gpu-bundle-output";
+                ToolSwitch bundleOutputFiles = new ToolSwitch(ToolSwitchType.Boolean);
+                bundleOutputFiles.Name = "BundleOutputFiles";
+                bundleOutputFiles.DisplayName = "Bundle Output Files Of HIP Device Compilation";
+                bundleOutputFiles.Description = "Bundle output files of HIP device compilation.  (--gpu-bundle-output, --no-gpu-bundle-output)";
+                bundleOutputFiles.SwitchValue = "--gpu-bundle-output";
                 // A value of false emits "--no-gpu-bundle-output", so device outputs stay
                 // unbundled even where bundling would otherwise apply.
-                BundleOutputFiles.ReverseSwitchValue = "--no-gpu-bundle-output";
-                BundleOutputFiles.BooleanValue = value;
-                BundleOutputFiles.ArgumentRelationList = new System.Collections.ArrayList();
-                base.ActiveToolSwitches.Add("BundleOutputFiles", BundleOutputFiles);
-                AddActiveSwitchToolValue(BundleOutputFiles);
+                bundleOutputFiles.ReverseSwitchValue = "--no-gpu-bundle-output";
+                bundleOutputFiles.BooleanValue = value;
+                bundleOutputFiles.ArgumentRelationList = new System.Collections.ArrayList();
+                base.ActiveToolSwitches.Add("BundleOutputFiles", bundleOutputFiles);
+                AddActiveSwitchToolValue(bundleOutputFiles);
             }
         }
 
@@ -401,18 +401,18 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 base.ActiveToolSwitches.Remove("CompleteMemberPointerBaseTypes");
-                ToolSwitch CompleteMemberPointerBaseTypes = new ToolSwitch(ToolSwitchType.Boolean);
-                CompleteMemberPointerBaseTypes.Name = "CompleteMemberPointerBaseTypes";
-                CompleteMemberPointerBaseTypes.DisplayName = "Require Member Pointer Base Types To Be Complete";
-                CompleteMemberPointerBaseTypes.Description = "Require member pointer base types to be complete if they would be significant under the Microsoft ABI.  (-fcomplete-member-pointers, -fno-complete-member-pointers)";
-                CompleteMemberPointerBaseTypes.SwitchValue = "-fcomplete-member-pointers";
+                ToolSwitch completeMemberPointerBaseTypes = new ToolSwitch(ToolSwitchType.Boolean);
+                completeMemberPointerBaseTypes.Name = "CompleteMemberPointerBaseTypes";
+                completeMemberPointerBaseTypes.DisplayName = "Require Member Pointer Base Types To Be Complete";
+                completeMemberPointerBaseTypes.Description = "Require member pointer base types to be complete if they would be significant under the Microsoft ABI.  (-fcomplete-member-pointers, -fno-complete-member-pointers)";
+                completeMemberPointerBaseTypes.SwitchValue = "-fcomplete-member-pointers";
                 // True and false each map to a switch, so both "-fcomplete-member-pointers" and
                 // "-fno-complete-member-pointers" can appear on the command line.
-                CompleteMemberPointerBaseTypes.ReverseSwitchValue = "-fno-complete-member-pointers";
-                CompleteMemberPointerBaseTypes.BooleanValue = value;
-                CompleteMemberPointerBaseTypes.ArgumentRelationList = new System.Collections.ArrayList();
-                base.ActiveToolSwitches.Add("CompleteMemberPointerBaseTypes", CompleteMemberPointerBaseTypes);
-                AddActiveSwitchToolValue(CompleteMemberPointerBaseTypes);
+                completeMemberPointerBaseTypes.ReverseSwitchValue = "-fno-complete-member-pointers";
+                completeMemberPointerBaseTypes.BooleanValue = value;
+                completeMemberPointerBaseTypes.ArgumentRelationList = new System.Collections.ArrayList();
+                base.ActiveToolSwitches.Add("CompleteMemberPointerBaseTypes", completeMemberPointerBaseTypes);
+                AddActiveSwitchToolValue(completeMemberPointerBaseTypes);
             }
         }
 
@@ -427,18 +427,18 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 base.ActiveToolSwitches.Remove("WarnOnDeprecatedConstructs");
-                ToolSwitch WarnOnDeprecatedConstructs = new ToolSwitch(ToolSwitchType.Boolean);
-                WarnOnDeprecatedConstructs.Name = "WarnOnDeprecatedConstructs";
-                WarnOnDeprecatedConstructs.DisplayName = "Enable Warnings For Deprecated Constructs";
-                WarnOnDeprecatedConstructs.Description = "Enable warnings for deprecated constructs and define __DEPRECATED.  (-Wdeprecated, -Wno-deprecated)";
-                WarnOnDeprecatedConstructs.SwitchValue = "-Wdeprecated";
+                ToolSwitch warnOnDeprecatedConstructs = new ToolSwitch(ToolSwitchType.Boolean);
+                warnOnDeprecatedConstructs.Name = "WarnOnDeprecatedConstructs";
+                warnOnDeprecatedConstructs.DisplayName = "Enable Warnings For Deprecated Constructs";
+                warnOnDeprecatedConstructs.Description = "Enable warnings for deprecated constructs and define __DEPRECATED.  (-Wdeprecated, -Wno-deprecated)";
+                warnOnDeprecatedConstructs.SwitchValue = "-Wdeprecated";
                 // A value of false emits "-Wno-deprecated", which turns these warnings off
                 // explicitly instead of leaving the default.
-                WarnOnDeprecatedConstructs.ReverseSwitchValue = "-Wno-deprecated";
-                WarnOnDeprecatedConstructs.BooleanValue = value;
-                WarnOnDeprecatedConstructs.ArgumentRelationList = new System.Collections.ArrayList();
-                base.ActiveToolSwitches.Add("WarnOnDeprecatedConstructs", WarnOnDeprecatedConstructs);
-                AddActiveSwitchToolValue(WarnOnDeprecatedConstructs);
+                warnOnDeprecatedConstructs.ReverseSwitchValue = "-Wno-deprecated";
+                warnOnDeprecatedConstructs.BooleanValue = value;
+                warnOnDeprecatedConstructs.ArgumentRelationList = new System.Collections.ArrayList();
+                base.ActiveToolSwitches.Add("WarnOnDeprecatedConstructs", warnOnDeprecatedConstructs);
+                AddActiveSwitchToolValue(warnOnDeprecatedConstructs);
             }
         }
 
@@ -453,16 +453,16 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 base.ActiveToolSwitches.Remove("EmitAllDeclarations");
-                ToolSwitch EmitAllDeclarations = new ToolSwitch(ToolSwitchType.Boolean);
-                EmitAllDeclarations.Name = "EmitAllDeclarations";
-                EmitAllDeclarations.DisplayName = "Emit All Declarations";
-                EmitAllDeclarations.Description = "Emit all declarations, even if unused.  (-femit-all-decls)";
+                ToolSwitch emitAllDeclarations = new ToolSwitch(ToolSwitchType.Boolean);
+                emitAllDeclarations.Name = "EmitAllDeclarations";
+                emitAllDeclarations.DisplayName = "Emit All Declarations";
+                emitAllDeclarations.Description = "Emit all declarations, even if unused.  (-femit-all-decls)";
                 // Only true emits "-femit-all-decls"; false adds nothing.
-                EmitAllDeclarations.SwitchValue = "-femit-all-decls";
-                EmitAllDeclarations.BooleanValue = value;
-                EmitAllDeclarations.ArgumentRelationList = new System.Collections.ArrayList();
-                base.ActiveToolSwitches.Add("EmitAllDeclarations", EmitAllDeclarations);
-                AddActiveSwitchToolValue(EmitAllDeclarations);
+                emitAllDeclarations.SwitchValue = "-femit-all-decls";
+                emitAllDeclarations.BooleanValue = value;
+                emitAllDeclarations.ArgumentRelationList = new System.Collections.ArrayList();
+                base.ActiveToolSwitches.Add("EmitAllDeclarations", emitAllDeclarations);
+                AddActiveSwitchToolValue(emitAllDeclarations);
             }
         }
 
@@ -477,18 +477,18 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 base.ActiveToolSwitches.Remove("DoNotEmitDebugInfoForUnusedTypes");
-                ToolSwitch DoNotEmitDebugInfoForUnusedTypes = new ToolSwitch(ToolSwitchType.Boolean);
-                DoNotEmitDebugInfoForUnusedTypes.Name = "DoNotEmitDebugInfoForUnusedTypes";
-                DoNotEmitDebugInfoForUnusedTypes.DisplayName = "Do Not Emit Debug Info For Unused Types";
-                DoNotEmitDebugInfoForUnusedTypes.Description = "Do not emit debug info for defined but unused types.  (-feliminate-unused-debug-types, -fno-eliminate-unused-debug-types)";
-                DoNotEmitDebugInfoForUnusedTypes.SwitchValue = "-feliminate-unused-debug-types";
+                ToolSwitch doNotEmitDebugInfoForUnusedTypes = new ToolSwitch(ToolSwitchType.Boolean);
+                doNotEmitDebugInfoForUnusedTypes.Name = "DoNotEmitDebugInfoForUnusedTypes";
+                doNotEmitDebugInfoForUnusedTypes.DisplayName = "Do Not Emit Debug Info For Unused Types";
+                doNotEmitDebugInfoForUnusedTypes.Description = "Do not emit debug info for defined but unused types.  (-feliminate-unused-debug-types, -fno-eliminate-unused-debug-types)";
+                doNotEmitDebugInfoForUnusedTypes.SwitchValue = "-feliminate-unused-debug-types";
                 // A value of false emits "-fno-eliminate-unused-debug-types", which keeps debug
                 // info for unused types.
-                DoNotEmitDebugInfoForUnusedTypes.ReverseSwitchValue = "-fno-eliminate-unused-debug-types";
-                DoNotEmitDebugInfoForUnusedTypes.BooleanValue = value;
-                DoNotEmitDebugInfoForUnusedTypes.ArgumentRelationList = new System.Collections.ArrayList();
-                base.ActiveToolSwitches.Add("DoNotEmitDebugInfoForUnusedTypes", DoNotEmitDebugInfoForUnusedTypes);
-                AddActiveSwitchToolValue(DoNotEmitDebugInfoForUnusedTypes);
+                doNotEmitDebugInfoForUnusedTypes.ReverseSwitchValue = "-fno-eliminate-unused-debug-types";
+                doNotEmitDebugInfoForUnusedTypes.BooleanValue = value;
+                doNotEmitDebugInfoForUnusedTypes.ArgumentRelationList = new System.Collections.ArrayList();
+                base.ActiveToolSwitches.Add("DoNotEmitDebugInfoForUnusedTypes", doNotEmitDebugInfoForUnusedTypes);
+                AddActiveSwitchToolValue(doNotEmitDebugInfoForUnusedTypes);
             }
         }
 
@@ -503,17 +503,17 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 base.ActiveToolSwitches.Remove("DoNotEmitDebugInfoForUnusedSymbols");
-                ToolSwitch DoNotEmitDebugInfoForUnusedSymbols = new ToolSwitch(ToolSwitchType.Boolean);
-                DoNotEmitDebugInfoForUnusedSymbols.Name = "DoNotEmitDebugInfoForUnusedSymbols";
-                DoNotEmitDebugInfoForUnusedSymbols.DisplayName = "Do Not Emit Debug Info For Unused Symbols";
-                DoNotEmitDebugInfoForUnusedSymbols.Description = "Do not emit debug info for defined but unused symbols.  (-feliminate-unused-debug-symbols, -fno-eliminate-unused-debug-symbols)";
-                DoNotEmitDebugInfoForUnusedSymbols.SwitchValue = "-feliminate-unused-debug-symbols";
+                ToolSwitch doNotEmitDebugInfoForUnusedSymbols = new ToolSwitch(ToolSwitchType.Boolean);
+                doNotEmitDebugInfoForUnusedSymbols.Name = "DoNotEmitDebugInfoForUnusedSymbols";
+                doNotEmitDebugInfoForUnusedSymbols.DisplayName = "Do Not Emit Debug Info For Unused Symbols";
+                doNotEmitDebugInfoForUnusedSymbols.Description = "Do not emit debug info for defined but unused symbols.  (-feliminate-unused-debug-symbols, -fno-eliminate-unused-debug-symbols)";
+                doNotEmitDebugInfoForUnusedSymbols.SwitchValue = "-feliminate-unused-debug-symbols";
                 // A value of false emits "-fno-eliminate-unused-debug-symbols".
-                DoNotEmitDebugInfoForUnusedSymbols.ReverseSwitchValue = "-fno-eliminate-unused-debug-symbols";
-                DoNotEmitDebugInfoForUnusedSymbols.BooleanValue = value;
-                DoNotEmitDebugInfoForUnusedSymbols.ArgumentRelationList = new System.Collections.ArrayList();
-                base.ActiveToolSwitches.Add("DoNotEmitDebugInfoForUnusedSymbols", DoNotEmitDebugInfoForUnusedSymbols);
-                AddActiveSwitchToolValue(DoNotEmitDebugInfoForUnusedSymbols);
+                doNotEmitDebugInfoForUnusedSymbols.ReverseSwitchValue = "-fno-eliminate-unused-debug-symbols";
+                doNotEmitDebugInfoForUnusedSymbols.BooleanValue = value;
+                doNotEmitDebugInfoForUnusedSymbols.ArgumentRelationList = new System.Collections.ArrayList();
+                base.ActiveToolSwitches.Add("DoNotEmitDebugInfoForUnusedSymbols", doNotEmitDebugInfoForUnusedSymbols);
+                AddActiveSwitchToolValue(doNotEmitDebugInfoForUnusedSymbols);
             }
         }
 
@@ -528,16 +528,16 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 base.ActiveToolSwitches.Remove("UseANSIEscapeCodes");
-                ToolSwitch UseANSIEscapeCodes = new ToolSwitch(ToolSwitchType.Boolean);
-                UseANSIEscapeCodes.Name = "UseANSIEscapeCodes";
-                UseANSIEscapeCodes.DisplayName = "Use ANSI Escape Codes";
-                UseANSIEscapeCodes.Description = "Use ANSI escape codes for diagnostics.  (-fansi-escape-codes)";
+                ToolSwitch useANSIEscapeCodes = new ToolSwitch(ToolSwitchType.Boolean);
+                useANSIEscapeCodes.Name = "UseANSIEscapeCodes";
+                useANSIEscapeCodes.DisplayName = "Use ANSI Escape Codes";
+                useANSIEscapeCodes.Description = "Use ANSI escape codes for diagnostics.  (-fansi-escape-codes)";
                 // Only true emits "-fansi-escape-codes"; false adds nothing.
-                UseANSIEscapeCodes.SwitchValue = "-fansi-escape-codes";
-                UseANSIEscapeCodes.BooleanValue = value;
-                UseANSIEscapeCodes.ArgumentRelationList = new System.Collections.ArrayList();
-                base.ActiveToolSwitches.Add("UseANSIEscapeCodes", UseANSIEscapeCodes);
-                AddActiveSwitchToolValue(UseANSIEscapeCodes);
+                useANSIEscapeCodes.SwitchValue = "-fansi-escape-codes";
+                useANSIEscapeCodes.BooleanValue = value;
+                useANSIEscapeCodes.ArgumentRelationList = new System.Collections.ArrayList();
+                base.ActiveToolSwitches.Add("UseANSIEscapeCodes", useANSIEscapeCodes);
+                AddActiveSwitchToolValue(useANSIEscapeCodes);
             }
         }
 
@@ -552,17 +552,17 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 base.ActiveToolSwitches.Remove("UninitializedGlobalVariablesInACommonBlock");
-                ToolSwitch UninitializedGlobalVariablesInACommonBlock = new ToolSwitch(ToolSwitchType.Boolean);
-                UninitializedGlobalVariablesInACommonBlock.Name = "UninitializedGlobalVariablesInACommonBlock";
-                UninitializedGlobalVariablesInACommonBlock.DisplayName = "Uninitialized Global Variables In A Common Block";
-                UninitializedGlobalVariablesInACommonBlock.Description = "Place uninitialized global variables in a common block.  (-fcommon, -fno-common)";
-                UninitializedGlobalVariablesInACommonBlock.SwitchValue = "-fcommon";
+                ToolSwitch uninitializedGlobalVariablesInACommonBlock = new ToolSwitch(ToolSwitchType.Boolean);
+                uninitializedGlobalVariablesInACommonBlock.Name = "UninitializedGlobalVariablesInACommonBlock";
+                uninitializedGlobalVariablesInACommonBlock.DisplayName = "Uninitialized Global Variables In A Common Block";
+                uninitializedGlobalVariablesInACommonBlock.Description = "Place uninitialized global variables in a common block.  (-fcommon, -fno-common)";
+                uninitializedGlobalVariablesInACommonBlock.SwitchValue = "-fcommon";
                 // A value of false emits "-fno-common", and true emits "-fcommon".
-                UninitializedGlobalVariablesInACommonBlock.ReverseSwitchValue = "-fno-common";
-                UninitializedGlobalVariablesInACommonBlock.BooleanValue = value;
-                UninitializedGlobalVariablesInACommonBlock.ArgumentRelationList = new System.Collections.ArrayList();
-                base.ActiveToolSwitches.Add("UninitializedGlobalVariablesInACommonBlock", UninitializedGlobalVariablesInACommonBlock);
-                AddActiveSwitchToolValue(UninitializedGlobalVariablesInACommonBlock);
+                uninitializedGlobalVariablesInACommonBlock.ReverseSwitchValue = "-fno-common";
+                uninitializedGlobalVariablesInACommonBlock.BooleanValue = value;
+                uninitializedGlobalVariablesInACommonBlock.ArgumentRelationList = new System.Collections.ArrayList();
+                base.ActiveToolSwitches.Add("UninitializedGlobalVariablesInACommonBlock", uninitializedGlobalVariablesInACommonBlock);
+                AddActiveSwitchToolValue(uninitializedGlobalVariablesInACommonBlock);
             }
         }
 
@@ -577,17 +577,17 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 base.ActiveToolSwitches.Remove("EnableChar8_t");
-                ToolSwitch EnableChar8_t = new ToolSwitch(ToolSwitchType.Boolean);
-                EnableChar8_t.Name = "EnableChar8_t";
-                EnableChar8_t.DisplayName = "Enable C++ Builtin Type char8_t";
-                EnableChar8_t.Description = "Enable C++ builtin type char8_t.  (-fchar8_t, -fno-char8_t)";
-                EnableChar8_t.SwitchValue = "-fchar8_t";
+                ToolSwitch enableChar8_t = new ToolSwitch(ToolSwitchType.Boolean);
+                enableChar8_t.Name = "EnableChar8_t";
+                enableChar8_t.DisplayName = "Enable C++ Builtin Type char8_t";
+                enableChar8_t.Description = "Enable C++ builtin type char8_t.  (-fchar8_t, -fno-char8_t)";
+                enableChar8_t.SwitchValue = "-fchar8_t";
                 // A value of false emits "-fno-char8_t".
-                EnableChar8_t.ReverseSwitchValue = "-fno-char8_t";
-                EnableChar8_t.BooleanValue = value;
-                EnableChar8_t.ArgumentRelationList = new System.Collections.ArrayList();
-                base.ActiveToolSwitches.Add("EnableChar8_t", EnableChar8_t);
-                AddActiveSwitchToolValue(EnableChar8_t);
+                enableChar8_t.ReverseSwitchValue = "-fno-char8_t";
+                enableChar8_t.BooleanValue = value;
+                enableChar8_t.ArgumentRelationList = new System.Collections.ArrayList();
+                base.ActiveToolSwitches.Add("EnableChar8_t", enableChar8_t);
+                AddActiveSwitchToolValue(enableChar8_t);
             }
         }
 
@@ -602,17 +602,17 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 base.ActiveToolSwitches.Remove("ForceEnableInt128_t");
-                ToolSwitch ForceEnableInt128_t = new ToolSwitch(ToolSwitchType.Boolean);
-                ForceEnableInt128_t.Name = "ForceEnableInt128_t";
-                ForceEnableInt128_t.DisplayName = "Enable C++ Builtin Type char8_t";
-                ForceEnableInt128_t.Description = "Enable Support For int128_t Type.  (-fforce-enable-int128, -fno-force-enable-int128)";
-                ForceEnableInt128_t.SwitchValue = "-fforce-enable-int128";
+                ToolSwitch forceEnableInt128_t = new ToolSwitch(ToolSwitchType.Boolean);
+                forceEnableInt128_t.Name = "ForceEnableInt128_t";
+                forceEnableInt128_t.DisplayName = "Enable C++ Builtin Type char8_t";
+                forceEnableInt128_t.Description = "Enable Support For int128_t Type.  (-fforce-enable-int128, -fno-force-enable-int128)";
+                forceEnableInt128_t.SwitchValue = "-fforce-enable-int128";
                 // A value of false emits "-fno-force-enable-int128".
-                ForceEnableInt128_t.ReverseSwitchValue = "-fno-force-enable-int128";
-                ForceEnableInt128_t.BooleanValue = value;
-                ForceEnableInt128_t.ArgumentRelationList = new System.Collections.ArrayList();
-                base.ActiveToolSwitches.Add("ForceEnableInt128_t", ForceEnableInt128_t);
-                AddActiveSwitchToolValue(ForceEnableInt128_t);
+                forceEnableInt128_t.ReverseSwitchValue = "-fno-force-enable-int128";
+                forceEnableInt128_t.BooleanValue = value;
+                forceEnableInt128_t.ArgumentRelationList = new System.Collections.ArrayList();
+                base.ActiveToolSwitches.Add("ForceEnableInt128_t", forceEnableInt128_t);
+                AddActiveSwitchToolValue(forceEnableInt128_t);
             }
         }
 
@@ -627,17 +627,17 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 base.ActiveToolSwitches.Remove("FiniteLoops");
-                ToolSwitch FiniteLoops = new ToolSwitch(ToolSwitchType.Boolean);
-                FiniteLoops.Name = "FiniteLoops";
-                FiniteLoops.DisplayName = "Assume All Loops Are Finite";
-                FiniteLoops.Description = "Assume all loops are finite.  (-ffinite-loops, -fno-finite-loops)";
-                FiniteLoops.SwitchValue = "-ffinite-loops";
+                ToolSwitch finiteLoops = new ToolSwitch(ToolSwitchType.Boolean);
+                finiteLoops.Name = "FiniteLoops";
+                finiteLoops.DisplayName = "Assume All Loops Are Finite";
+                finiteLoops.Description = "Assume all loops are finite.  (-ffinite-loops, -fno-finite-loops)";
+                finiteLoops.SwitchValue = "-ffinite-loops";
                 // A value of false emits "-fno-finite-loops".
-                FiniteLoops.ReverseSwitchValue = "-fno-finite-loops";
-                FiniteLoops.BooleanValue = value;
-                FiniteLoops.ArgumentRelationList = new System.Collections.ArrayList();
-                base.ActiveToolSwitches.Add("FiniteLoops", FiniteLoops);
-                AddActiveSwitchToolValue(FiniteLoops);
+                finiteLoops.ReverseSwitchValue = "-fno-finite-loops";
+                finiteLoops.BooleanValue = value;
+                finiteLoops.ArgumentRelationList = new System.Collections.ArrayList();
+                base.ActiveToolSwitches.Add("FiniteLoops", finiteLoops);
+                AddActiveSwitchToolValue(finiteLoops);
             }
         }
 
@@ -652,17 +652,17 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 base.ActiveToolSwitches.Remove("FixedPointTypes");
-                ToolSwitch FixedPointTypes = new ToolSwitch(ToolSwitchType.Boolean);
-                FixedPointTypes.Name = "FixedPointTypes";
-                FixedPointTypes.DisplayName = "Enable Fixed Point Types";
-                FixedPointTypes.Description = "Enable fixed point types.  (-ffixed-point, -fno-fixed-point)";
-                FixedPointTypes.SwitchValue = "-ffixed-point";
+                ToolSwitch fixedPointTypes = new ToolSwitch(ToolSwitchType.Boolean);
+                fixedPointTypes.Name = "FixedPointTypes";
+                fixedPointTypes.DisplayName = "Enable Fixed Point Types";
+                fixedPointTypes.Description = "Enable fixed point types.  (-ffixed-point, -fno-fixed-point)";
+                fixedPointTypes.SwitchValue = "-ffixed-point";
                 // A value of false emits "-fno-fixed-point".
-                FixedPointTypes.ReverseSwitchValue = "-fno-fixed-point";
-                FixedPointTypes.BooleanValue = value;
-                FixedPointTypes.ArgumentRelationList = new System.Collections.ArrayList();
-                base.ActiveToolSwitches.Add("FixedPointTypes", FixedPointTypes);
-                AddActiveSwitchToolValue(FixedPointTypes);
+                fixedPointTypes.ReverseSwitchValue = "-fno-fixed-point";
+                fixedPointTypes.BooleanValue = value;
+                fixedPointTypes.ArgumentRelationList = new System.Collections.ArrayList();
+                base.ActiveToolSwitches.Add("FixedPointTypes", fixedPointTypes);
+                AddActiveSwitchToolValue(fixedPointTypes);
             }
         }
 
@@ -677,17 +677,17 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 base.ActiveToolSwitches.Remove("AllowConstantsMerging");
-                ToolSwitch AllowConstantsMerging = new ToolSwitch(ToolSwitchType.Boolean);
-                AllowConstantsMerging.Name = "AllowConstantsMerging";
-                AllowConstantsMerging.DisplayName = "Allow Merging Of Constants";
-                AllowConstantsMerging.Description = "Allow merging of constants.  (-fmerge-all-constants, -fno-merge-all-constants)";
-                AllowConstantsMerging.SwitchValue = "-fmerge-all-constants";
+                ToolSwitch allowConstantsMerging = new ToolSwitch(ToolSwitchType.Boolean);
+                allowConstantsMerging.Name = "AllowConstantsMerging";
+                allowConstantsMerging.DisplayName = "Allow Merging Of Constants";
+                allowConstantsMerging.Description = "Allow merging of constants.  (-fmerge-all-constants, -fno-merge-all-constants)";
+                allowConstantsMerging.SwitchValue = "-fmerge-all-constants";
                 // A value of false emits "-fno-merge-all-constants".
-                AllowConstantsMerging.ReverseSwitchValue = "-fno-merge-all-constants";
-                AllowConstantsMerging.BooleanValue = value;
-                AllowConstantsMerging.ArgumentRelationList = new System.Collections.ArrayList();
-                base.ActiveToolSwitches.Add("AllowConstantsMerging", AllowConstantsMerging);
-                AddActiveSwitchToolValue(AllowConstantsMerging);
+                allowConstantsMerging.ReverseSwitchValue = "-fno-merge-all-constants";
+                allowConstantsMerging.BooleanValue = value;
+                allowConstantsMerging.ArgumentRelationList = new System.Collections.ArrayList();
+                base.ActiveToolSwitches.Add("AllowConstantsMerging", allowConstantsMerging);
+                AddActiveSwitchToolValue(allowConstantsMerging);
             }
         }
 
@@ -702,17 +702,17 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 base.ActiveToolSwitches.Remove("EmitMoreVirtualTables");
-                ToolSwitch EmitMoreVirtualTables = new ToolSwitch(ToolSwitchType.Boolean);
-                EmitMoreVirtualTables.Name = "EmitMoreVirtualTables";
-                EmitMoreVirtualTables.DisplayName = "Emit More Virtual Tables";
-                EmitMoreVirtualTables.Description = "Emit more virtual tables to improve devirtualization.  (-fforce-emit-vtables, -fno-force-emit-vtables)";
-                EmitMoreVirtualTables.SwitchValue = "-fforce-emit-vtables";
+                ToolSwitch emitMoreVirtualTables = new ToolSwitch(ToolSwitchType.Boolean);
+                emitMoreVirtualTables.Name = "EmitMoreVirtualTables";
+                emitMoreVirtualTables.DisplayName = "Emit More Virtual Tables";
+                emitMoreVirtualTables.Description = "Emit more virtual tables to improve devirtualization.  (-fforce-emit-vtables, -fno-force-emit-vtables)";
+                emitMoreVirtualTables.SwitchValue = "-fforce-emit-vtables";
                 // A value of false emits "-fno-force-emit-vtables".
-                EmitMoreVirtualTables.ReverseSwitchValue = "-fno-force-emit-vtables";
-                EmitMoreVirtualTables.BooleanValue = value;
-                EmitMoreVirtualTables.ArgumentRelationList = new System.Collections.ArrayList();
-                base.ActiveToolSwitches.Add("EmitMoreVirtualTables", EmitMoreVirtualTables);
-                AddActiveSwitchToolValue(EmitMoreVirtualTables);
+                emitMoreVirtualTables.ReverseSwitchValue = "-fno-force-emit-vtables";
+                emitMoreVirtualTables.BooleanValue = value;
+                emitMoreVirtualTables.ArgumentRelationList = new System.Collections.ArrayList();
+                base.ActiveToolSwitches.Add("EmitMoreVirtualTables", emitMoreVirtualTables);
+                AddActiveSwitchToolValue(emitMoreVirtualTables);
             }
         }
 
@@ -727,16 +727,16 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 base.ActiveToolSwitches.Remove("ConvergentFunctions");
-                ToolSwitch ConvergentFunctions = new ToolSwitch(ToolSwitchType.Boolean);
-                ConvergentFunctions.Name = "ConvergentFunctions";
-                ConvergentFunctions.DisplayName = "Assume Functions May Be Convergent";
-                ConvergentFunctions.Description = "Assume functions may be convergent.  (-fconvergent-functions)";
+                ToolSwitch convergentFunctions = new ToolSwitch(ToolSwitchType.Boolean);
+                convergentFunctions.Name = "ConvergentFunctions";
+                convergentFunctions.DisplayName = "Assume Functions May Be Convergent";
+                convergentFunctions.Description = "Assume functions may be convergent.  (-fconvergent-functions)";
                 // This switch has no reverse form, so only true emits "-fconvergent-functions".
-                ConvergentFunctions.SwitchValue = "-fconvergent-functions";
-                ConvergentFunctions.BooleanValue = value;
-                ConvergentFunctions.ArgumentRelationList = new System.Collections.ArrayList();
-                base.ActiveToolSwitches.Add("ConvergentFunctions", ConvergentFunctions);
-                AddActiveSwitchToolValue(ConvergentFunctions);
+                convergentFunctions.SwitchValue = "-fconvergent-functions";
+                convergentFunctions.BooleanValue = value;
+                convergentFunctions.ArgumentRelationList = new System.Collections.ArrayList();
+                base.ActiveToolSwitches.Add("ConvergentFunctions", convergentFunctions);
+                AddActiveSwitchToolValue(convergentFunctions);
             }
         }
 
@@ -751,17 +751,17 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 base.ActiveToolSwitches.Remove("DelayedTemplateParsing");
-                ToolSwitch DelayedTemplateParsing = new ToolSwitch(ToolSwitchType.Boolean);
-                DelayedTemplateParsing.Name = "DelayedTemplateParsing";
-                DelayedTemplateParsing.DisplayName = "Delayed Template Parsing";
-                DelayedTemplateParsing.Description = "Parse templated function definitions at the end of the translation unit.  (-fdelayed-template-parsing, -fno-delayed-template-parsing)";
-                DelayedTemplateParsing.SwitchValue = "-fdelayed-template-parsing";
+                ToolSwitch delayedTemplateParsing = new ToolSwitch(ToolSwitchType.Boolean);
+                delayedTemplateParsing.Name = "DelayedTemplateParsing";
+                delayedTemplateParsing.DisplayName = "Delayed Template Parsing";
+                delayedTemplateParsing.Description = "Parse templated function definitions at the end of the translation unit.  (-fdelayed-template-parsing, -fno-delayed-template-parsing)";
+                delayedTemplateParsing.SwitchValue = "-fdelayed-template-parsing";
                 // A value of false emits "-fno-delayed-template-parsing".
-                DelayedTemplateParsing.ReverseSwitchValue = "-fno-delayed-template-parsing";
-                DelayedTemplateParsing.BooleanValue = value;
-                DelayedTemplateParsing.ArgumentRelationList = new System.Collections.ArrayList();
-                base.ActiveToolSwitches.Add("DelayedTemplateParsing", DelayedTemplateParsing);
-                AddActiveSwitchToolValue(DelayedTemplateParsing);
+                delayedTemplateParsing.ReverseSwitchValue = "-fno-delayed-template-parsing";
+                delayedTemplateParsing.BooleanValue = value;
+                delayedTemplateParsing.ArgumentRelationList = new System.Collections.ArrayList();
+                base.ActiveToolSwitches.Add("DelayedTemplateParsing", delayedTemplateParsing);
+                AddActiveSwitchToolValue(delayedTemplateParsing);
             }
         }
 
@@ -776,18 +776,18 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 base.ActiveToolSwitches.Remove("NullPointerChecks");
-                ToolSwitch NullPointerChecks = new ToolSwitch(ToolSwitchType.Boolean);
-                NullPointerChecks.Name = "NullPointerChecks";
-                NullPointerChecks.DisplayName = "Treat Usage Of Null Pointers As Undefined Behavior";
-                NullPointerChecks.Description = "Treat usage of null pointers as undefined behavior (default).  (-fdelete-null-pointer-checks, -fno-delete-null-pointer-checks)";
-                NullPointerChecks.SwitchValue = "-fdelete-null-pointer-checks";
+                ToolSwitch nullPointerChecks = new ToolSwitch(ToolSwitchType.Boolean);
+                nullPointerChecks.Name = "NullPointerChecks";
+                nullPointerChecks.DisplayName = "Treat Usage Of Null Pointers As Undefined Behavior";
+                nullPointerChecks.Description = "Treat usage of null pointers as undefined behavior (default).  (-fdelete-null-pointer-checks, -fno-delete-null-pointer-checks)";
+                nullPointerChecks.SwitchValue = "-fdelete-null-pointer-checks";
                 // A value of false emits "-fno-delete-null-pointer-checks", and true emits
                 // "-fdelete-null-pointer-checks".
-                NullPointerChecks.ReverseSwitchValue = "-fno-delete-null-pointer-checks";
-                NullPointerChecks.BooleanValue = value;
-                NullPointerChecks.ArgumentRelationList = new System.Collections.ArrayList();
-                base.ActiveToolSwitches.Add("NullPointerChecks", NullPointerChecks);
-                AddActiveSwitchToolValue(NullPointerChecks);
+                nullPointerChecks.ReverseSwitchValue = "-fno-delete-null-pointer-checks";
+                nullPointerChecks.BooleanValue = value;
+                nullPointerChecks.ArgumentRelationList = new System.Collections.ArrayList();
+                base.ActiveToolSwitches.Add("NullPointerChecks", nullPointerChecks);
+                AddActiveSwitchToolValue(nullPointerChecks);
             }
         }
 
@@ -802,18 +802,18 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 base.ActiveToolSwitches.Remove("DisableExitTimeDestructorsRegistration");
-                ToolSwitch DisableExitTimeDestructorsRegistration = new ToolSwitch(ToolSwitchType.Boolean);
-                DisableExitTimeDestructorsRegistration.Name = "DisableExitTimeDestructorsRegistration";
-                DisableExitTimeDestructorsRegistration.DisplayName = "Disables Registration Of Exit-time Destructors";
-                DisableExitTimeDestructorsRegistration.Description = "Disables registration of exit-time destructors of static or thread storage duration variables. Also adds [[clang::no_destroy]] and [[clang::always_destroy]] attributes to control static destructor registration: for disabling dtors in -fc++-static-destructors mode, and enabling dtors in -fno-c++-static-destructors mode, respectively.  (-fc++-static-destructors, -fno-c++-static-destructors)";
+                ToolSwitch disableExitTimeDestructorsRegistration = new ToolSwitch(ToolSwitchType.Boolean);
+                disableExitTimeDestructorsRegistration.Name = "DisableExitTimeDestructorsRegistration";
+                disableExitTimeDestructorsRegistration.DisplayName = "Disables Registration Of Exit-time Destructors";
+                disableExitTimeDestructorsRegistration.Description = "Disables registration of exit-time destructors of static or thread storage duration variables. Also adds [[clang::no_destroy]] and [[clang::always_destroy]] attributes to control static destructor registration: for disabling dtors in -fc++-static-destructors mode, and enabling dtors in -fno-c++-static-destructors mode, respectively.  (-fc++-static-destructors, -fno-c++-static-destructors)";
                 // A value of true emits "-fno-c++-static-destructors" and false emits
                 // "-fc++-static-destructors".
-                DisableExitTimeDestructorsRegistration.SwitchValue = "-fno-c++-static-destructors";
-                DisableExitTimeDestructorsRegistration.ReverseSwitchValue = "-fc++-static-destructors";
-                DisableExitTimeDestructorsRegistration.BooleanValue = value;
-                DisableExitTimeDestructorsRegistration.ArgumentRelationList = new System.Collections.ArrayList();
-                base.ActiveToolSwitches.Add("DisableExitTimeDestructorsRegistration", DisableExitTimeDestructorsRegistration);
-                AddActiveSwitchToolValue(DisableExitTimeDestructorsRegistration);
+                disableExitTimeDestructorsRegistration.SwitchValue = "-fno-c++-static-destructors";
+                disableExitTimeDestructorsRegistration.ReverseSwitchValue = "-fc++-static-destructors";
+                disableExitTimeDestructorsRegistration.BooleanValue = value;
+                disableExitTimeDestructorsRegistration.ArgumentRelationList = new System.Collections.ArrayList();
+                base.ActiveToolSwitches.Add("DisableExitTimeDestructorsRegistration", disableExitTimeDestructorsRegistration);
+                AddActiveSwitchToolValue(disableExitTimeDestructorsRegistration);
             }
         }
     }

@@ -562,9 +562,8 @@ namespace LANLETRA.Build.HIPTasks.Clang
             set
             {
                 this.ActiveToolSwitches.Remove("DebugInformationLevel");
-                // "Unspecified" maps to an empty flag, so no -ggdb level is passed. The table's
-                // name echoes the format property, but it only holds the level values.
-                string[][] s_DebugInformationFormatValues =
+                // "Unspecified" maps to an empty flag, so no -ggdb level is passed.
+                string[][] s_DebugInformationLevelValues =
                 {
                     new string[] { "Unspecified", "" },
                     new string[] { "GGDB0", "-ggdb0" },
@@ -577,7 +576,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     Name = "DebugInformationLevel",
                     DisplayName = " ",
                     Description = " ",
-                    SwitchValue = ReadSwitchMap("DebugInformationLevel", s_DebugInformationFormatValues, value),
+                    SwitchValue = ReadSwitchMap("DebugInformationLevel", s_DebugInformationLevelValues, value),
                     Value = value,
                     MultipleValues = true,
                     ArgumentRelationList = new ArrayList()
@@ -858,7 +857,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
                 this.ActiveToolSwitches.Remove("CppLanguageStandard");
                 // "stdcpplatest" maps to the c++2c draft standard, and "Default" passes no -std,
                 // leaving the choice to the compiler.
-                string[][] s_Cpp20ReferenceValues =
+                string[][] s_CppLanguageStandardValues =
                 {
                     new string[] { "Default", "" },
                     new string[] { "stdcpp14", "-std=c++14" },
@@ -871,7 +870,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     Name = "CppLanguageStandard",
                     DisplayName = "C++ Language Standard",
                     Description = "Determines the C++ language standard.  (-std=c++14, -std=c++17, -std=c++20, -std=c++2c)",
-                    SwitchValue = ReadSwitchMap("CppLanguageStandard", s_Cpp20ReferenceValues, value),
+                    SwitchValue = ReadSwitchMap("CppLanguageStandard", s_CppLanguageStandardValues, value),
                     Value = value,
                     MultipleValues = true,
                     ArgumentRelationList = new ArrayList()
@@ -893,7 +892,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
                 this.ActiveToolSwitches.Remove("CLanguageStandard");
                 // Only C11 and C17 can be chosen; "Default" emits no -std flag. An unknown value
                 // has whatever result ReadSwitchMap gives it.
-                string[][] s_C17ReferenceValues =
+                string[][] s_CLanguageStandardValues =
                 {
                     new string[] { "Default", "" },
                     new string[] { "stdc11", "-std=c11" },
@@ -904,7 +903,7 @@ namespace LANLETRA.Build.HIPTasks.Clang
                     Name = "CLanguageStandard",
                     DisplayName = "C Language Standard",
                     Description = "Determines the C language standard the compiler will enforce. It is recommended to use the latest version when possible.  (-std=c11, -std=c17)",
-                    SwitchValue = ReadSwitchMap("CLanguageStandard", s_C17ReferenceValues, value),
+                    SwitchValue = ReadSwitchMap("CLanguageStandard", s_CLanguageStandardValues, value),
                     Value = value,
                     MultipleValues = true,
                     ArgumentRelationList = new ArrayList()
