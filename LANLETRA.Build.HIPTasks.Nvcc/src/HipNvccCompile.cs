@@ -2959,7 +2959,7 @@ namespace LANLETRA.Build.HIPTasks.Nvcc
         {
             // This reads the Verbose property, so a Verbose that was never assigned counts as
             // false and nothing is logged.
-            if (Verbose == true)
+            if (Verbose)
             {
                 // The logged line holds the tool path in quotes, then the command-line part, then
                 // the response-file part, joined by single spaces. An empty part leaves a double
@@ -2997,21 +2997,21 @@ namespace LANLETRA.Build.HIPTasks.Nvcc
             if (ActiveToolSwitchesValues.Count > 0 &&
                 (ActiveToolSwitchesValues.ContainsKey("-" + switchValue) || ActiveToolSwitchesValues.ContainsKey("--" + switchValue)))
             {
-                ToolSwitch tmpToolSwitch = ActiveToolSwitchesValues.ContainsKey("-" + switchValue) ? ActiveToolSwitchesValues["-" + switchValue] : null;
-                if (tmpToolSwitch != null)
+                ToolSwitch toolSwitchToRemove = ActiveToolSwitchesValues.ContainsKey("-" + switchValue) ? ActiveToolSwitchesValues["-" + switchValue] : null;
+                if (toolSwitchToRemove != null)
                 {
                     // Removal goes through the stored switch's Name. Every setter that sets a Name
                     // uses the same string as its ActiveToolSwitches key. Only ActiveToolSwitches
                     // loses the entry; ActiveToolSwitchesValues keeps it, so IsSwitchValueSet
                     // still returns true for the same text afterwards.
-                    ActiveToolSwitches.Remove(tmpToolSwitch.Name);
+                    ActiveToolSwitches.Remove(toolSwitchToRemove.Name);
                 }
                 else
                 {
-                    tmpToolSwitch = ActiveToolSwitchesValues.ContainsKey("--" + switchValue) ? ActiveToolSwitchesValues["--" + switchValue] : null;
-                    if (tmpToolSwitch != null)
+                    toolSwitchToRemove = ActiveToolSwitchesValues.ContainsKey("--" + switchValue) ? ActiveToolSwitchesValues["--" + switchValue] : null;
+                    if (toolSwitchToRemove != null)
                     {
-                        ActiveToolSwitches.Remove(tmpToolSwitch.Name);
+                        ActiveToolSwitches.Remove(toolSwitchToRemove.Name);
                     }
                 }
             }
