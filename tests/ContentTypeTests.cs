@@ -10,7 +10,7 @@ using Xunit;
 public class ContentTypeTests
 {
     [Theory]
-    [InlineData("002_HIPExtension")]
+    [InlineData("HIPExtension")]
     [InlineData("009_HIPExtension")]
     public void HipAndCudaFilesOpenAsHipBasedOnCpp(string part)
     {
