@@ -11,7 +11,7 @@ public class ContentTypeTests
 {
     [Theory]
     [InlineData("HIPExtension")]
-    [InlineData("009_HIPExtension")]
+    [InlineData("HIPExtension.Lean")]
     public void HipAndCudaFilesOpenAsHipBasedOnCpp(string part)
     {
         // The part's build output sits beside the tests' at the same bin/<configuration>/net48.
