@@ -101,9 +101,9 @@ namespace PRIRETIA.ACE.ACE.Graphics.DisplaysManager.Shared
                 ret = true;
             }
 
-            if (hasChangedChecked == true)
+            if (hasChangedChecked)
             {
-                if ((ret == true)
+                if (ret
                     && (this.HasChanged != dminfo.HasChanged))
                 {
                     ret = false;

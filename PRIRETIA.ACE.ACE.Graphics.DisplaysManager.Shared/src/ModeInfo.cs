@@ -70,7 +70,7 @@ namespace PRIRETIA.ACE.ACE.Graphics.DisplaysManager.Shared
                 && this.ModeFlag == modeinfo.ModeFlag
                 && this.Orientation == modeinfo.Orientation)
             {
-                if (positionsCheck == true)
+                if (positionsCheck)
                 {
                     if (this.XPos == modeinfo.XPos
                         && this.YPos == modeinfo.YPos)
@@ -106,7 +106,7 @@ namespace PRIRETIA.ACE.ACE.Graphics.DisplaysManager.Shared
             this.Orientation = modeinfo.Orientation;
             this.ModeFlag = modeinfo.ModeFlag;
 
-            if (positionsCopy == true)
+            if (positionsCopy)
             {
                 this.XPos = modeinfo.XPos;
                 this.YPos = modeinfo.YPos;
@@ -205,16 +205,14 @@ namespace PRIRETIA.ACE.ACE.Graphics.DisplaysManager.Shared
                 // ignored.
                 if (FeaturesCount == modeProperties.Count)
                 {
-                    result.XRes = WriteProfileDataProperty(0, modeProperties);
-                    result.YRes = WriteProfileDataProperty(1, modeProperties);
-                    var tempColorDepth = WriteProfileDataProperty(2, modeProperties);
-                    result.ColourDepth = (Bpp) tempColorDepth;
-                    result.RefreshRate = WriteProfileDataProperty(3, modeProperties);
-                    result.ModeFlag = WriteProfileDataProperty(4, modeProperties);
-                    tempColorDepth = WriteProfileDataProperty(5, modeProperties);
-                    result.Orientation = (Angle) tempColorDepth;
-                    result.XPos = WriteProfileDataProperty(6, modeProperties);
-                    result.YPos = WriteProfileDataProperty(7, modeProperties);
+                    result.XRes = ReadProfileDataProperty(0, modeProperties);
+                    result.YRes = ReadProfileDataProperty(1, modeProperties);
+                    result.ColourDepth = (Bpp) ReadProfileDataProperty(2, modeProperties);
+                    result.RefreshRate = ReadProfileDataProperty(3, modeProperties);
+                    result.ModeFlag = ReadProfileDataProperty(4, modeProperties);
+                    result.Orientation = (Angle) ReadProfileDataProperty(5, modeProperties);
+                    result.XPos = ReadProfileDataProperty(6, modeProperties);
+                    result.YPos = ReadProfileDataProperty(7, modeProperties);
                     return true;
                 }
             }
@@ -232,7 +230,7 @@ namespace PRIRETIA.ACE.ACE.Graphics.DisplaysManager.Shared
         /// A piece that does not split into exactly two parts gives 0; a non-numeric value throws,
         /// which TryParse turns into false.
         /// </summary>
-        private static int WriteProfileDataProperty(int position, List<string> featureList)
+        private static int ReadProfileDataProperty(int position, List<string> featureList)
         {
             var ret = 0;
 

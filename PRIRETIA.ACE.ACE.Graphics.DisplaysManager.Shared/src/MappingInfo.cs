@@ -162,7 +162,7 @@ namespace PRIRETIA.ACE.ACE.Graphics.DisplaysManager.Shared
 
             // Off-connected displays are compared in order, so equality depends on CloneInfo
             // having sorted them.
-            if (offConnectedChecked == true)
+            if (offConnectedChecked)
             {
                 if (this.OffConnectedDisplays_.Count == mappinginfo.OffConnectedDisplays_.Count)
                 {
@@ -349,15 +349,15 @@ namespace PRIRETIA.ACE.ACE.Graphics.DisplaysManager.Shared
         {
             try
             {
-                var file_path = "dm_log.txt";
+                var filePath = "dm_log.txt";
                 StreamWriter sw;
-                if (File.Exists(file_path))
+                if (File.Exists(filePath))
                 {
-                    sw = File.AppendText(file_path);
+                    sw = File.AppendText(filePath);
                 }
                 else
                 {
-                    sw = File.CreateText(file_path);
+                    sw = File.CreateText(filePath);
                 }
                 sw.WriteLine(DateTime.Now.ToString() + " " + str);
                 sw.Close();
