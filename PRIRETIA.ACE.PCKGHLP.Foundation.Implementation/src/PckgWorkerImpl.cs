@@ -39,12 +39,12 @@ namespace PRIRETIA.ACE.PCKGHLP.Foundation.Implementation
 
             try
             {
-                XOREncription(source, tempFile);
+                XorEncryption(source, tempFile);
                 ZipFile.ExtractToDirectory(tempFile, target);
             }
             finally
             {
-                if(File.Exists(tempFile) == true)
+                if(File.Exists(tempFile))
                 {
                     File.Delete(tempFile);
                 }
@@ -69,11 +69,11 @@ namespace PRIRETIA.ACE.PCKGHLP.Foundation.Implementation
             try
             {
                 ZipFile.CreateFromDirectory(source, temp);
-                XOREncription(temp, target);
+                XorEncryption(temp, target);
             }
             finally
             {
-                if(File.Exists(temp) == true)
+                if(File.Exists(temp))
                 {
                     File.Delete(temp);
                 }
@@ -94,14 +94,14 @@ namespace PRIRETIA.ACE.PCKGHLP.Foundation.Implementation
             string targetDirectory = null;
             if (false == languageCode.Equals("en-US", StringComparison.InvariantCultureIgnoreCase))
             {
-                targetDirectory = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData).ToString() + "\\PRIRETIA\\ACE\\Help\\en-US";
+                targetDirectory = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\PRIRETIA\\ACE\\Help\\en-US";
                 if (false == Directory.Exists(targetDirectory))
                 {
                     string helpPackageFile = null;
                     if (helpPckgLocationEnglish == "")
                     {
                         helpPackageFile = "..\\Help\\en-US\\helpen-US.enc";
-                        helpPackageFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory.ToString(), helpPackageFile);
+                        helpPackageFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, helpPackageFile);
                     }
                     else
                     {
@@ -134,7 +134,7 @@ namespace PRIRETIA.ACE.PCKGHLP.Foundation.Implementation
             } 
             #endregion
 
-            targetDirectory = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData).ToString() + "\\PRIRETIA\\ACE\\Help\\" + languageCode;
+            targetDirectory = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\PRIRETIA\\ACE\\Help\\" + languageCode;
             //Check if the folder is exist.
             if (false == Directory.Exists(targetDirectory))
             {
@@ -143,7 +143,7 @@ namespace PRIRETIA.ACE.PCKGHLP.Foundation.Implementation
                 if (helpPckgLocation == "")
                 {
                     helpPackageFile = "..\\Help\\" + languageCode + "\\help" + languageCode + ".enc";
-                    helpPackageFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory.ToString(), helpPackageFile);
+                    helpPackageFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, helpPackageFile);
                 }
                 else
                 {
@@ -190,26 +190,26 @@ namespace PRIRETIA.ACE.PCKGHLP.Foundation.Implementation
             try
             {
                 //Check if the html file is exist, if not try the English one, then load the "index.html".
-                string targetDirectory = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData).ToString() + "\\PRIRETIA\\ACE\\Help\\" + languageCode + "\\";
-                string englishTargetDirectory = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData).ToString() + "\\PRIRETIA\\ACE\\Help\\" + "en-US" + "\\";
-                string helpURL1 = targetDirectory + helpURL + ".html";
+                string targetDirectory = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\PRIRETIA\\ACE\\Help\\" + languageCode + "\\";
+                string englishTargetDirectory = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\PRIRETIA\\ACE\\Help\\" + "en-US" + "\\";
+                string languageHelpURL = targetDirectory + helpURL + ".html";
                 string englishHelpURL = englishTargetDirectory + helpURL + ".html";
-                string helpURL2 = targetDirectory + "index.html";
-                if( (File.Exists(helpURL1)))
+                string indexHelpURL = targetDirectory + "index.html";
+                if (File.Exists(languageHelpURL))
                 {
-                    Utilities.Browse("\"" + helpURL1 + "\"");
+                    Utilities.Browse("\"" + languageHelpURL + "\"");
                 }
-                else if ((File.Exists(englishHelpURL)))
+                else if (File.Exists(englishHelpURL))
                 {
                     Utilities.Browse("\"" + englishHelpURL + "\"");
                 }
-                else if ((((File.Exists(helpURL2))))) 
+                else if (File.Exists(indexHelpURL))
                {
-                    Utilities.Browse("\"" + helpURL2 + "\""); 
+                    Utilities.Browse("\"" + indexHelpURL + "\""); 
                 }
                 else
                 {
-                    LogMessages.LogError("Help Files not loaded. " + helpURL2 + " is missing.");
+                    LogMessages.LogError("Help Files not loaded. " + indexHelpURL + " is missing.");
                 }
             }
             catch(Exception exc)
@@ -257,14 +257,12 @@ namespace PRIRETIA.ACE.PCKGHLP.Foundation.Implementation
         //
         // Applies the XOR key to the source file block by block and writes the result to the target file.
         //
-        private void XOREncription(string sourceFile, string targetFile)
+        private void XorEncryption(string sourceFile, string targetFile)
         {
             using (FileStream sourceStream = new FileStream(sourceFile, FileMode.Open, FileAccess.Read))
             {
                 using (FileStream targetStream = new FileStream(targetFile, FileMode.Create, FileAccess.Write))
                 {
-                    byte[] key = XorKey;
-                    int keyLength = key.Length;
                     byte[] readBuffer = new byte[BlockSize];
                     byte[] writeBuffer = new byte[BlockSize];
                     int bytesRead = 0;
@@ -272,7 +270,7 @@ namespace PRIRETIA.ACE.PCKGHLP.Foundation.Implementation
                     {
                         for (int i = 0; i < bytesRead; i++)
                         {
-                            writeBuffer[i] = (byte)(readBuffer[i] ^ key[i % keyLength]);
+                            writeBuffer[i] = (byte)(readBuffer[i] ^ XorKey[i % XorKey.Length]);
                         }
                         targetStream.Write(writeBuffer, 0, bytesRead);
                     }

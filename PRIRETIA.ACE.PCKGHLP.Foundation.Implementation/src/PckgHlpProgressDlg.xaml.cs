@@ -67,9 +67,9 @@ namespace PRIRETIA.ACE.PCKGHLP.Foundation.Implementation
             //  main application is complete.
             try
             {
-                System.Windows.Interop.WindowInteropHelper hWnd = new System.Windows.Interop.WindowInteropHelper(this);
-                IntPtr windowStyleLong = User32APIs.GetWindowLongPtr(hWnd.Handle, GWL_STYLE);
-                User32APIs.SetWindowLongPtr(hWnd.Handle, GWL_STYLE, new IntPtr(windowStyleLong.ToInt64() & ~WS_SYSMENU));
+                System.Windows.Interop.WindowInteropHelper interopHelper = new System.Windows.Interop.WindowInteropHelper(this);
+                IntPtr windowStyleLong = User32APIs.GetWindowLongPtr(interopHelper.Handle, GWL_STYLE);
+                User32APIs.SetWindowLongPtr(interopHelper.Handle, GWL_STYLE, new IntPtr(windowStyleLong.ToInt64() & ~WS_SYSMENU));
             }
             catch(Exception exc)
             {
