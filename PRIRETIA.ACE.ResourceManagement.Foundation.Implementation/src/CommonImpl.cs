@@ -75,11 +75,11 @@ namespace PRIRETIA.ACE.ResourceManagement.Foundation.Implementation
                     Dictionary<string, Dictionary<string, string>> cultureDictionary = CommonResources_.CultureDictionary;
                     if (cultureDictionary != null) // aka, if not en-US, then load
                     {
-                        Type type1 = obj.GetType();
-                        String assemblyName1 = type1.Assembly.GetName().Name; // the assembly name
+                        Type type = obj.GetType();
+                        String assemblyName = type.Assembly.GetName().Name; // the assembly name
                         // Example: type Foo in namespace A.B of assembly Asm gives the key
                         // Asm.A.B.Foo. A type with no namespace gives Asm..Foo.
-                        String keyName = assemblyName1 + "." + type1.Namespace + "." + type1.Name; // assumes dual-key: namespace and class
+                        String keyName = assemblyName + "." + type.Namespace + "." + type.Name; // assumes dual-key: namespace and class
                         if (cultureDictionary.ContainsKey(keyName)) // if a culture-based key exists for this type name
                         {
                             typeDictionary = cultureDictionary[keyName]; // if not, it uses the defaults from the resx via ComponentResourceManager
@@ -90,9 +90,9 @@ namespace PRIRETIA.ACE.ResourceManagement.Foundation.Implementation
                         }
                     }
                 }
-                catch (Exception ex1)
+                catch (Exception ex)
                 {
-                    LogMessages.Exception(ex1);
+                    LogMessages.Exception(ex);
                 }
 
                 return typeDictionary;
@@ -124,8 +124,8 @@ namespace PRIRETIA.ACE.ResourceManagement.Foundation.Implementation
             {
                 try
                 {
-                    Type type1 = obj.GetType();
-                    var defaultStrings = new ComponentResourceManager(type1);
+                    Type type = obj.GetType();
+                    var defaultStrings = new ComponentResourceManager(type);
                     // GetString uses the thread's current UI culture and gives null for a key
                     // missing from the resx.
                     localizedString = defaultStrings.GetString(key);
@@ -133,7 +133,7 @@ namespace PRIRETIA.ACE.ResourceManagement.Foundation.Implementation
                     Dictionary<string, Dictionary<string, string>> cultureDictionary = CommonResources_.CultureDictionary;
                     if (cultureDictionary != null) // aka, if not en-US, then load
                     {
-                        String keyName = type1.Assembly.GetName().Name + "." + type1.Namespace + "." + type1.Name; // assumes dual-key: namespace and class
+                        String keyName = type.Assembly.GetName().Name + "." + type.Namespace + "." + type.Name; // assumes dual-key: namespace and class
                         if (cultureDictionary.ContainsKey(keyName)) // if a culture-based key exists for this type name
                         {
                             Dictionary<string, string> typeDictionary = cultureDictionary[keyName];
@@ -144,9 +144,9 @@ namespace PRIRETIA.ACE.ResourceManagement.Foundation.Implementation
                         }
                     }
                 }
-                catch (Exception ex1)
+                catch (Exception ex)
                 {
-                    LogMessages.Exception(ex1);
+                    LogMessages.Exception(ex);
                 }
             }
 
@@ -172,13 +172,13 @@ namespace PRIRETIA.ACE.ResourceManagement.Foundation.Implementation
             {
                 try
                 {
-                    Type type1 = obj.GetType();
-                    var defaultStrings = new ComponentResourceManager(type1);
+                    Type type = obj.GetType();
+                    var defaultStrings = new ComponentResourceManager(type);
 
                     Dictionary<string, Dictionary<string, string>> cultureDictionary = CommonResources_.CultureDictionary;
                     if (cultureDictionary != null) // aka, if not en-US, then load
                     {
-                        String keyName = type1.Assembly.GetName().Name + "." + type1.Namespace + "." + type1.Name; // assumes dual-key: namespace and class
+                        String keyName = type.Assembly.GetName().Name + "." + type.Namespace + "." + type.Name; // assumes dual-key: namespace and class
                         if (cultureDictionary.ContainsKey(keyName)) // if a culture-based key exists for this type name
                         {
                             localizedStrings = new LocalizedStrings(cultureDictionary[keyName], defaultStrings);
@@ -193,9 +193,9 @@ namespace PRIRETIA.ACE.ResourceManagement.Foundation.Implementation
                         localizedStrings = new LocalizedStrings(defaultStrings);
                     }
                 }
-                catch (Exception ex1)
+                catch (Exception ex)
                 {
-                    LogMessages.Exception(ex1);
+                    LogMessages.Exception(ex);
                 }
             }
 
@@ -467,23 +467,23 @@ namespace PRIRETIA.ACE.ResourceManagement.Foundation.Implementation
             /// <returns>Resources file location</returns>
             private string GetCultureDictionaryPath(string cultureName)
             {
-                string texResource_Path = null;
+                string textResourcePath = null;
                 PackageInfo package = PRIRETIA.ACE.LOG.Foundation.Private.Settings.ReadPackage(Core_Static);
                 if (package.Location != null && package.Location != string.Empty)
                 {
-                    texResource_Path = Path.Combine(package.Location, @"All\{0}\{1}\Texts.{2}.bin");
+                    textResourcePath = Path.Combine(package.Location, @"All\{0}\{1}\Texts.{2}.bin");
                     // Example: culture de-DE under package location L gives
                     // L\All\Core-Static\de-DE\Texts.de-DE.bin.
-                    texResource_Path = string.Format(texResource_Path, Core_Static, cultureName, cultureName);
+                    textResourcePath = string.Format(textResourcePath, Core_Static, cultureName, cultureName);
 
                     // A missing file falls through to the registry lookup.
-                    if (!File.Exists(texResource_Path))
+                    if (!File.Exists(textResourcePath))
                     {
-                        texResource_Path = null;
+                        textResourcePath = null;
                     }
                 }
                 //old way
-                if (texResource_Path == null)
+                if (textResourcePath == null)
                 {
                     string keyPath = string.Format(Languages_Name, cultureName);
                     // In a 64-bit process HKLM\Software is the 64-bit view, so the path is moved
@@ -505,12 +505,12 @@ namespace PRIRETIA.ACE.ResourceManagement.Foundation.Implementation
                     {
                         // The stored path is returned unchecked, and LoadCultureDictionary tests
                         // that the file exists. Null when the key or a string value is missing.
-                        texResource_Path = language.GetValue(Location_Name) as string; // "Location"
+                        textResourcePath = language.GetValue(Location_Name) as string; // "Location"
                         language.Close();
                     }
                 }
 
-                return texResource_Path;
+                return textResourcePath;
             }
 
             private static object staticLock = new object();
@@ -632,7 +632,7 @@ namespace PRIRETIA.ACE.ResourceManagement.Foundation.Implementation
                 var pictureBox = c as PictureBox;
                 if (pictureBox != null)
                 {
-                    includedPictures.Add(pictureBox as PictureBox);
+                    includedPictures.Add(pictureBox);
                 }
             }
 
@@ -670,7 +670,7 @@ namespace PRIRETIA.ACE.ResourceManagement.Foundation.Implementation
                 {
                     // Throws when Runtime cannot be reached. The catch below logs it and keeps
                     // whatever was added before the failure.
-                    Dictionary<string, string> SystemConfig = GetSystemConfiguration();
+                    Dictionary<string, string> systemConfig = GetSystemConfiguration();
                     bool isCategory;
                     bool hasMatchingCategory;
                     foreach (PictureBoxInfo picinfo in pictureList)
@@ -680,7 +680,7 @@ namespace PRIRETIA.ACE.ResourceManagement.Foundation.Implementation
                         if (isCategory)
                         {
                             // find out if the picture(box) belongs in the dictionary - return false if not found
-                            hasMatchingCategory = IsPictureBoxCorrectConfig(SystemConfig, picinfo);
+                            hasMatchingCategory = IsPictureBoxCorrectConfig(systemConfig, picinfo);
                         }
                         if (picinfo.pbNames != null)
                         {
@@ -789,7 +789,7 @@ namespace PRIRETIA.ACE.ResourceManagement.Foundation.Implementation
         private bool IsPictureListValid(List<PictureBoxInfo> pictureList)
         {
             bool status = true;
-            Dictionary<string, string> PictureDict = new Dictionary<string, string>();
+            Dictionary<string, string> pictureDict = new Dictionary<string, string>();
             string curCategoryVal = null;
 
             // Only pictures with both a category and names are checked. The same name under the
@@ -802,9 +802,9 @@ namespace PRIRETIA.ACE.ResourceManagement.Foundation.Implementation
                     // verify that one image is not in two categories (PictureBox can't belong to more than one category)
                     foreach (String pb in picbox.pbNames)
                     {
-                        if (!PictureDict.TryGetValue(pb, out curCategoryVal))
+                        if (!pictureDict.TryGetValue(pb, out curCategoryVal))
                         {
-                            PictureDict.Add(pb, picbox.categoryName);
+                            pictureDict.Add(pb, picbox.categoryName);
                         }
                         else
                         {

@@ -61,7 +61,7 @@ namespace PRIRETIA.ACE.ResourceManagement.Foundation.Implementation
 
         private void LocalizeNotControlElements(Control obj, Dictionary<String, String> typeDictionary, Dictionary<string, String> localizedTexts)
         {
-            Type type1 = obj.GetType();
+            Type type = obj.GetType();
             foreach (String key in typeDictionary.Keys)
             {
                 if (!localizedTexts.ContainsKey(key))
@@ -82,7 +82,7 @@ namespace PRIRETIA.ACE.ResourceManagement.Foundation.Implementation
                             string propStr = key.Substring(index + 1);
                             // Private fields declared on base classes are not found by this
                             // lookup.
-                            FieldInfo fi = type1.GetField(objStr, BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic);
+                            FieldInfo fi = type.GetField(objStr, BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic);
                             if (fi != null)
                             {
                                 Object fiObject = fi.GetValue(obj);
@@ -108,7 +108,7 @@ namespace PRIRETIA.ACE.ResourceManagement.Foundation.Implementation
                         }
                         if (!fieldFound)
                         {
-                            LogMessages.LogError(string.Format("Failed to find corresponnding element for type {0} key {1}", type1.FullName, key));
+                            LogMessages.LogError(string.Format("Failed to find corresponnding element for type {0} key {1}", type.FullName, key));
                         }
                     }
                 }
