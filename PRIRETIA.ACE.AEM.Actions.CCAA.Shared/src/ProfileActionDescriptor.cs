@@ -38,12 +38,10 @@ namespace PRIRETIA.ACE.AEM.Actions.CCAA.Shared
 
                 if (this.LocalizedDisplayNames_ != null)
                 {
-                    // This holds the current thread, not the culture; the UI culture is read from
-                    // it below.
-                    var _CurrentUICulture = System.Threading.Thread.CurrentThread;
-                    if (_CurrentUICulture != null)
+                    var _CurrentThread = System.Threading.Thread.CurrentThread;
+                    if (_CurrentThread != null)
                     {
-                        var _CurrentCultureName = _CurrentUICulture.CurrentUICulture.Name;
+                        var _CurrentCultureName = _CurrentThread.CurrentUICulture.Name;
                         if (this.LocalizedDisplayNames_.ContainsKey(_CurrentCultureName))
                         {
                             _Result = this.LocalizedDisplayNames_[_CurrentCultureName];
@@ -78,10 +76,10 @@ namespace PRIRETIA.ACE.AEM.Actions.CCAA.Shared
         /// The dictionary reference is kept, not copied, so later changes by the caller show up in
         /// DisplayedProfileName. Passing null behaves like the one-argument constructor.
         /// </summary>
-        public ProfileActionDescriptor(string profileName, Dictionary<String, String> licalizedDisplayNames)
+        public ProfileActionDescriptor(string profileName, Dictionary<String, String> localizedDisplayNames)
             : base("Profile Actions", profileName)
         {
-            this.LocalizedDisplayNames_ = licalizedDisplayNames;
+            this.LocalizedDisplayNames_ = localizedDisplayNames;
         }
 
         #endregion
