@@ -25,9 +25,9 @@ namespace HipProjectWizard {
 		}
 
 		public virtual void RunStarted(object automationObject, Dictionary<string, string> replacementsDictionary, WizardRunKind runKind, object[] customParams) {
-			var s = (_DTE)automationObject;
+			var dte = (_DTE)automationObject;
 			// Fills $vsversion$ in template text with the running environment's version.
-			replacementsDictionary["$vsversion$"] = s.Version;
+			replacementsDictionary["$vsversion$"] = dte.Version;
         }
 
 		/// <summary>
@@ -38,12 +38,12 @@ namespace HipProjectWizard {
 			await Task.Delay(5000);
 
 			try {
-				var s = vcxproj.DTE as DTE2;
-				var file = s.Solution.FullName;
+				var dte = vcxproj.DTE as DTE2;
+				var file = dte.Solution.FullName;
 
 				// Closing with true saves first, so the path read above reopens the saved solution.
-				s.Solution.Close(true);
-				s.Solution.Open(file);
+				dte.Solution.Close(true);
+				dte.Solution.Open(file);
 			}
 			catch (Exception) {
 				// No project was generated, or the solution was closed or switched meanwhile:
